@@ -1,7 +1,7 @@
 namespace GALBERIX {
     
     [global::System.Data.Linq.Mapping.DatabaseAttribute(Name="IMM")]
-    public class RALNEZOProjectDataContext : global::System.Data.Linq.DataContext {
+    public partial class RALNEZOProjectDataContext : global::System.Data.Linq.DataContext {
         
         /// <summary>
         /// Static, so the attribute mapping is built once and reused by every context instance

@@ -6,9 +6,6 @@ using System.Windows.Forms;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Runtime.Remoting.Lifetime;
-using MicroStationDGN = Bentley.Interop.MicroStationDGN;
-using ACAD = Autodesk.AutoCAD.Interop;
-using com = Bentley.Interop.MicroStationDGN;
 using Microsoft.VisualBasic;
 
 namespace GALBERIX

@@ -1,0 +1,55 @@
+using System;
+using System.Linq;
+
+namespace GALBERIX
+{
+	/// <summary>
+	/// The start: the CAD program calls these key-in handlers with the text typed after the key-in.
+	/// </summary>
+	public class KeyinCommands
+	{
+		/// <summary>
+		/// "user password project": signs in through the program's own checks and opens the project.
+		/// </summary>
+		public static bool SignIn(string unparsed)
+		{
+			string[] args = (unparsed ?? "").Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
+			if (args.Length < 3)
+				return Refuse("Key in: SIGNIN user password project");
+			RALNEZOProjectDataContext.CreateDatabaseIfMissing();
+			string user = args[0], password = args[1], project = args[2].Trim();
+			if (!AdminManagementCls.UserAndPasswordMatch(user, password))
+				return Refuse("The user name or the password is wrong.");
+			if (!AdminManagementCls.UserRegisterInSoftware(user, PublicFunction.SOFTWAREID))
+				return Refuse("The user is not registered for this software.");
+			int companyId = AdminManagementCls.GetCompanyidByUserName(user);
+			PublicFunction.CompanyId = companyId;
+			if (!AdminManagementCls.SoftwareRegistered(companyId, PublicFunction.SOFTWAREID))
+				return SignOut("The company has no licence for this software.");
+			LicenseManagementVM license = AdminManagementCls.GetLicenseStatus();
+			if (license.Enddatetouse < DateTime.Today)
+				return SignOut("The company's licence ended on " + license.Enddatetouse.Value.ToShortDateString() + ".");
+			TblProject tp = AdminManagementCls.db.TblProjects.FirstOrDefault(x => x.CompanyId == companyId && x.ProjectName.Trim().ToUpper() == project.ToUpper());
+			if (tp == null)
+				return SignOut("The company has no project " + project + ".");
+			PublicFunction.UserID = AdminManagementCls.GetUserIdByUserName(user);
+			PublicFunction.UserName = user;
+			PublicFunction.DefaultProjectId = tp.ProjectID;
+			PublicFunction.DefaultProject = tp.ProjectName;
+			AdminManagementCls.AddUserLog(new UserLogVM { Log = user + " signed in.", LogCategory = (int)LogCategoryEnum.UserLoginout, UserId = PublicFunction.UserID });
+			return true;
+		}
+
+		static bool SignOut(string message)
+		{
+			PublicFunction.CompanyId = 0;
+			return Refuse(message);
+		}
+
+		static bool Refuse(string message)
+		{
+			Console.Error.WriteLine(message);
+			return false;
+		}
+	}
+}

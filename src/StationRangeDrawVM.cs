@@ -1,0 +1,6 @@
+namespace GALBERIX
+{
+    public class StationRangeDrawVM
+    {
+    }
+}

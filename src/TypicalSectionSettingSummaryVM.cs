@@ -1,0 +1,9 @@
+namespace GALBERIX
+{
+    public class TypicalSectionSettingSummaryVM
+    {
+        public int ID { get; set; }
+        public string Name { get; set; }
+        public string Description { get; set; }
+    }
+}
