@@ -1,0 +1,28 @@
+using System.IO;
+using Xunit;
+
+namespace GALBERIX.Tests
+{
+	/// <summary>
+	/// A fresh database for the test run, a company registered as a new user registers it, one project,
+	/// and the session signed in through the start's key-in.
+	/// </summary>
+	public static class TestSession
+	{
+		public const string User = "admin", Password = "secret", Project = "Bypass";
+
+		static TestSession()
+		{
+			File.Delete("/tmp/galberix-tests.sdf");
+			RALNEZOProjectDataContext.CreateDatabaseIfMissing();
+			AdminManagementCls.RegisterCompanyAndAdmin(new CompanyofUserVM { Name = "Road Co", MainPhone = "555 0100" }, new UserVM { UserName = User, Password = Password, FirstName = "Ann", LastName = "Lee" });
+			AdminManagementCls.db.TblProjects.InsertOnSubmit(new TblProject { CompanyId = AdminManagementCls.GetCompanyidByUserName(User), ProjectName = Project });
+			AdminManagementCls.db.SubmitChanges();
+		}
+
+		public static void SignIn()
+		{
+			Assert.True(KeyinCommands.SignIn(User + " " + Password + " " + Project));
+		}
+	}
+}
