@@ -40,6 +40,21 @@ namespace GALBERIX
 			return true;
 		}
 
+		/// <summary>
+		/// "company;phone;user;password;first name;last name": registers a company with its first admin and its trial licence.
+		/// </summary>
+		public static bool Register(string unparsed)
+		{
+			string[] args = (unparsed ?? "").Split(';');
+			if (args.Length < 6)
+				return Refuse("Key in: REGISTER company;phone;user;password;first name;last name");
+			RALNEZOProjectDataContext.CreateDatabaseIfMissing();
+			if (AdminManagementCls.UserExist(args[2]))
+				return Refuse("The user name " + args[2] + " is taken.");
+			AdminManagementCls.RegisterCompanyAndAdmin(new CompanyofUserVM { Name = args[0], MainPhone = args[1] }, new UserVM { UserName = args[2], Password = args[3], FirstName = args[4], LastName = args[5] });
+			return true;
+		}
+
 		static bool SignOut(string message)
 		{
 			PublicFunction.CompanyId = 0;
