@@ -4,8 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using AutoCAD = Autodesk.AutoCAD.Interop;
-using AcCole = Autodesk.AutoCAD.Interop.Common;
 
 namespace GALBERIX
 {

@@ -1,3 +1,4 @@
+using System.Data.SqlClient;
 using System.IO;
 using Xunit;
 
@@ -13,7 +14,7 @@ namespace GALBERIX.Tests
 
 		static TestSession()
 		{
-			File.Delete("/tmp/galberix-tests.sdf");
+			File.Delete(new SqlConnectionStringBuilder(new RALNEZOProjectDataContext().Connection.ConnectionString).DataSource);
 			RALNEZOProjectDataContext.CreateDatabaseIfMissing();
 			AdminManagementCls.RegisterCompanyAndAdmin(new CompanyofUserVM { Name = "Road Co", MainPhone = "555 0100" }, new UserVM { UserName = User, Password = Password, FirstName = "Ann", LastName = "Lee" });
 			AdminManagementCls.db.TblProjects.InsertOnSubmit(new TblProject { CompanyId = AdminManagementCls.GetCompanyidByUserName(User), ProjectName = Project });
