@@ -22,7 +22,7 @@ namespace GALBERIX
         {
             // Descriptions are collected across every project of the current company, not one
             // project.
-            return (from cc in db.TblCogoPoints  where cc.TblProject.CompanyId == PublicFunction.CompanyId orderby cc.Description select cc.Description).Distinct().ToList();
+            return (from cc in db.TblCogoPoints  where cc.TblProject.CompanyId == PublicFunction.CompanyId select cc.Description).Distinct().OrderBy(x => x).ToList();
             
         }
 
@@ -32,7 +32,7 @@ namespace GALBERIX
         //***
         public static List<string> GetCogoPointGroupList(string ProjectName)
         {
-            return (from cc in db.TblCogoPoints where cc.TblProject.ProjectName == ProjectName && cc.TblProject.CompanyId == PublicFunction.CompanyId orderby cc.GroupName select cc.GroupName).Distinct().ToList();
+            return (from cc in db.TblCogoPoints where cc.TblProject.ProjectName == ProjectName && cc.TblProject.CompanyId == PublicFunction.CompanyId select cc.GroupName).Distinct().OrderBy(x => x).ToList();
         }
         //***
         //*** 新增/修改 CogoPoint

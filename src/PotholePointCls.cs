@@ -142,35 +142,35 @@ namespace GALBERIX
 
 			// Only points of the named project are returned, ordered by NO. No match gives an
 			// empty list.
-			var ListQuery = db.TblPotholes.Where(KP => KP.TblProject.ProjectName == ProjectName).OrderBy(KP => KP.NO)
-				.Select(KP => new PotholePointVM
+			var ListQuery = db.TblPotholes.Where(x => x.TblProject.ProjectName == ProjectName).OrderBy(x => x.NO)
+				.Select(x => new PotholePointVM
 				{
-					NO = KP.NO,
-					ID = KP.Id,
-					Name = KP.Name,
-					Northing = KP.Northing,
-					Easting = KP.Easting,
-					ProposedOrExisting = KP.ProposedOrExisting.Value,
-					PotentialConflictUtilityType = KP.PotentialConflictUtilityType.Value,
-					Description = KP.Description,
-					InvertEle = KP.InvertEle ?? 0,
-					BottomEle = KP.BottomEle ?? 0,
-					TopEle = KP.TopEle ?? 0,
-					EGEle = KP.EGEle ?? 0,
-					UtilitySize = KP.UtilitySize ?? 0,
-					DepthToBottom = KP.DepthToBottom ?? 0,
-					DepthToTop = KP.DepthToTop ?? 0,
-					Clearance = KP.Clearance ?? 0,
-					ConflictYes = KP.ConflictYes,
-					FilePath = KP.FilePath,
-					ProjectId = KP.ProjectId,
-					AlignmentId = KP.AlignmentId ?? 0,
-					Elevation = KP.Elevation ?? 0,
-					Side = KP.Side,
-					Station = KP.Station,
-					DepthToInvert = KP.DepthToInvert ?? 0,
-					Offset = KP.Offset ?? 0,
-					Note = KP.Note
+					NO = x.NO,
+					ID = x.Id,
+					Name = x.Name,
+					Northing = x.Northing,
+					Easting = x.Easting,
+					ProposedOrExisting = x.ProposedOrExisting.Value,
+					PotentialConflictUtilityType = x.PotentialConflictUtilityType.Value,
+					Description = x.Description,
+					InvertEle = x.InvertEle ?? 0,
+					BottomEle = x.BottomEle ?? 0,
+					TopEle = x.TopEle ?? 0,
+					EGEle = x.EGEle ?? 0,
+					UtilitySize = x.UtilitySize ?? 0,
+					DepthToBottom = x.DepthToBottom ?? 0,
+					DepthToTop = x.DepthToTop ?? 0,
+					Clearance = x.Clearance ?? 0,
+					ConflictYes = x.ConflictYes,
+					FilePath = x.FilePath,
+					ProjectId = x.ProjectId,
+					AlignmentId = x.AlignmentId ?? 0,
+					Elevation = x.Elevation ?? 0,
+					Side = x.Side,
+					Station = x.Station,
+					DepthToInvert = x.DepthToInvert ?? 0,
+					Offset = x.Offset ?? 0,
+					Note = x.Note
 				});
 
 			KP = ListQuery.ToList();
@@ -317,12 +317,12 @@ namespace GALBERIX
 		{
 
 			// Only the current company's items are listed, with id, name and note.
-			var ListQuery = db.TblPotholeItems.Where(KP => KP.CompanyId == PublicFunction.CompanyId)
-				.Select(KP => new PotholeItemSummaryVM
+			var ListQuery = db.TblPotholeItems.Where(x => x.CompanyId == PublicFunction.CompanyId)
+				.Select(x => new PotholeItemSummaryVM
 				{
-					ID = KP.Id,
-					Name = KP.Name,
-					Note = KP.Note
+					ID = x.Id,
+					Name = x.Name,
+					Note = x.Note
 				});
 
 			List<PotholeItemSummaryVM> KP;
@@ -433,16 +433,16 @@ namespace GALBERIX
 		{
 
 			// Items are scoped to PublicFunction.CompanyId.
-			var ListQuery = db.TblDrainageLabelItems.Where(KP => KP.CompanyId == PublicFunction.CompanyId)
-				.Select(KP => new DrainageLabelingVM
+			var ListQuery = db.TblDrainageLabelItems.Where(x => x.CompanyId == PublicFunction.CompanyId)
+				.Select(x => new DrainageLabelingVM
 				{
-					ID = KP.Id,
-					Item = KP.Item,
-					GroupName = KP.GroupName,
-					CellName = KP.CellName,
-					CellLibrary = KP.CellLibrary,
-					Note = KP.Note,
-					Level = KP.Level,
+					ID = x.Id,
+					Item = x.Item,
+					GroupName = x.GroupName,
+					CellName = x.CellName,
+					CellLibrary = x.CellLibrary,
+					Note = x.Note,
+					Level = x.Level,
 				});
 
 			List<DrainageLabelingVM> KP;
