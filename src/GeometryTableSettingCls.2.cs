@@ -1,4 +1,3 @@
-using AgUtil;
 using GALBERIX;
 using System.Linq;
 

@@ -33,6 +33,7 @@ namespace GALBERIX
                 // not track, so editing it and calling SubmitChanges does not update the table.
                 // Only the columns assigned here are copied, so a column added to the table must
                 // also be added to this list, or it stays at its default value in the view model.
+                ID = x.Id,
                 Name = x.Name,
                 GenerateObject = x.GenerateObject,
 
