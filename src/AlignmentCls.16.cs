@@ -20,7 +20,7 @@ namespace GALBERIX
 
              // Crest when the entrance grade exceeds the exit grade. K is length over grade
              // difference: 200 / |2 - (-2)| gives "50.00".
-             return db.TblRecordInProfiles.Where(pa => pa.ProfileId == ProfileId).OrderBy(pa => pa.PVCStation).Select(pa => new ExportRecordInProfileVM {
+             return db.TblRecordInProfiles.Where(pa => pa.ProfileId == ProfileId).OrderBy(pa => pa.PVCStation).AsEnumerable().Select(pa => new ExportRecordInProfileVM {
                 
                 CurveType = pa.IsLinear ? "": (pa.EntranceGrade>pa.ExitGrade?"Crest":"Sag"),
                 EntranceGrade = pa.EntranceGrade,

@@ -3,14 +3,9 @@ using System.Linq;
 using System.Windows.Forms;
 
 using System.Xml.Xsl;
-using AutoCad;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.OleDb;
 using System.Data.Linq;
 using System.Data.SqlClient;
-using MicroStation;
-using MicroStation.Interfaces;
-using MicroStation.DGNElementSet.Interfaces;
 namespace GALBERIX
 {
     public partial class AlignmentCls

@@ -1,13 +1,8 @@
-using AutoCAD;
-using DGNAccessNameSpace;
-using Microsoft.Office.Interop.Excel;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlTypes;
 using System.Linq;
-using Application = Microsoft.Office.Interop.Excel.Application;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace GALBERIX
 {

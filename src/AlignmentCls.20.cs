@@ -51,7 +51,7 @@ namespace GALBERIX
             // The project name is matched ignoring case and surrounding spaces, within the current
             // company rather than the default project.
             List<AlignmentSummaryVM> alignmentlist = db.TblAlignmentInProjects.Where(cc => cc.TblProject.ProjectName.Trim().ToUpper() == projectname.ToUpper().Trim() && cc.TblProject.CompanyId == PublicFunction.CompanyId &&
-           (cc.AligmentMethod == 1 || cc.AligmentMethod == 2) && (cc.Purpose == 1 || cc.Purpose == 3) && (cc.Purpose == 2 || cc.Purpose == 3))
+           (cc.AligmentMethod == 1 || cc.AligmentMethod == 2) && (cc.Purpose == 2 || cc.Purpose == 3))
             .OrderBy(cc => cc.AlignmentName).Select(cc => new AlignmentSummaryVM()
             {
                 AlignmentID = cc.Id,

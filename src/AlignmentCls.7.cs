@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using GALBERIX.SharedCls;
-using GALBERIX.BIN;
 
 namespace GALBERIX
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AutoCAD = Autodesk.AutoCAD;
-using AutoDed = Autodesk.AutoCAD.Interop;
-using System.Linq.Dynamic;  
 using System.Data.Linq;
 using System.Windows.Forms;
 using System.Data;

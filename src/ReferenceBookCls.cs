@@ -95,6 +95,7 @@ namespace GALBERIX
                 TSL.TotalPages = SD.TotalPages;
                 TSL.WebFileType = SD.WebFileType;
                 TSL.WebLocation = SD.WebLocation;
+                TSL.HardCopyPlace = SD.HardCopyPlace;
                 TSL.Note = SD.Note;
 
 
@@ -121,6 +122,7 @@ namespace GALBERIX
                     TotalPages = SD.TotalPages,
                     WebFileType = SD.WebFileType,
                     WebLocation = SD.WebLocation,
+                    HardCopyPlace = SD.HardCopyPlace,
                     Note = SD.Note
 
                 };

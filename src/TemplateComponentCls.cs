@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Autodesk.AutoCAD.Interop;
-using Autodesk.AutoCAD.Interop.Common;
 using MicroStationDGN;
 using System.Data.Linq;
 
@@ -203,10 +201,10 @@ namespace GALBERIX
         public static List<TemplateComponentSummaryVM> GetTemplateComponentListBySearch(string agency, string category, string cgroup, string name)
         {
             // Each argument narrows the list as a substring match, which becomes LIKE in SQL. The
-            // name text may match Name, Code or Description, and cgroup is matched against Side.
+            // name text may match Name, Code or Description.
             List<TemplateComponentSummaryVM> TCS = (from cc in db.TblTemplateComponents
                                                     where (cc.CompanyId == PublicFunction.CompanyId || cc.CompanyId == 1) && cc.Agency.Contains(agency)
-                                                    && cc.Category.Contains(category) && cc.Side.Contains(cgroup) && (cc.Name.Contains(name) || cc.Code.Contains(name) || cc.Description.Contains(name))
+                                                    && cc.Category.Contains(category) && cc.Group.Contains(cgroup) && (cc.Name.Contains(name) || cc.Code.Contains(name) || cc.Description.Contains(name))
                                                     orderby cc.Name
                                                     select new TemplateComponentSummaryVM()
                                                     {

@@ -6,7 +6,7 @@ using System.Windows;
 
 namespace GALBERIX
 {
-    public class TypicalSectionCls
+    public partial class TypicalSectionCls
     {
         /// <summary>
         /// One context is shared by every method and created once, so entities loaded by earlier

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using ModelViews;
-using Miscellaneous;
-using CivilDataAccess;
 namespace GALBERIX
 {
     public partial class TypicalSectionCls

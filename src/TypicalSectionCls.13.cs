@@ -1,5 +1,3 @@
-using Autodesk.AutoCAD.Interop.Common;
-using AppsModel;
 using GALBERIX;
 using System;
 using System.Collections.Generic;
@@ -10,8 +8,6 @@ namespace GALBERIX
 {
 	public partial class TypicalSectionCls
 	{
-		public static RALNEZOProjectDataContext db = new RALNEZOProjectDataContext();
-
         public static Boolean SettingExist(String gtsName)
         {
             // Only leading and trailing spaces are ignored, not inner ones.

@@ -15,7 +15,7 @@ namespace GALBERIX
                      where cc.CriteriaId == CriteriaID
                      select new ParameterVM()
                      {
-                         ID = cc.TblParameter.Id,
+                         ID = cc.Id,
                          Name = cc.TblParameter.Name,
                          Description = cc.TblParameter.Description,
                          Symbo = cc.TblParameter.Symbo

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using GALBERIX.Views;
-using GALBERIX.Services;
 using System.Windows.Forms;
 using System.Drawing;
-using GALBERIX.Presenters;
 
 namespace GALBERIX
 {
@@ -75,6 +72,7 @@ namespace GALBERIX
                 TypicalSec.RoadwayName = TS.RoadwayName;
                 TypicalSec.SidewalkWidth = TS.SidewalkWidth;
                 TypicalSec.Terrian = TS.Terrian;
+                TypicalSec.TotalLane = TS.TotalLane;
                 TypicalSec.TruckPercentage = TS.TruckPercentage;
                 TypicalSec.XSAnnotation = TS.XSAnnotation;
                 TypicalSec.XSCreate = TS.XSCreate;

@@ -37,6 +37,8 @@ namespace System.Data.SqlServerCe
 		SqliteCommand Rewritten()
 		{
 			var sql = CommandText.Replace("[dbo].", "").Replace("CONVERT(Int,@@IDENTITY)", "last_insert_rowid()");
+			// A conversion to text or date (CONVERT(NVarChar(n),x), CONVERT(DateTime,x)) keeps x as it is.
+			sql = Regex.Replace(sql, @"CONVERT\((N?VarChar\(\w+\)|DateTime),", "(");
 			if (sql.StartsWith("CREATE TABLE"))
 			{
 				if (sql.Contains("Int NOT NULL IDENTITY"))
@@ -50,6 +52,11 @@ namespace System.Data.SqlServerCe
 				for (int depth = 0; end < sql.Length && (depth += sql[end] == '(' ? 1 : sql[end] == ')' ? -1 : 0) >= 0; end++) { }
 				sql = sql.Substring(0, top.Index) + sql.Substring(start, end - start).TrimEnd() + " LIMIT " + top.Groups[1].Value + sql.Substring(end);
 			}
+			// Text + text (a chain holding a text parameter) becomes ||.
+			foreach (SqliteParameter p in inner.Parameters)
+				if (p.Value is string)
+					sql = Regex.Replace(sql, @"\s\+\s(?=" + p.ParameterName + @"\b)|(?<=" + p.ParameterName + @")\s\+\s", " || ");
+			sql = Regex.Replace(sql, @"(?<=\|\|[^()]*\))\s\+\s|\s\+\s(?=\([^()]*\|\|)", " || ");
 			inner.CommandText = sql;
 			return inner;
 		}
