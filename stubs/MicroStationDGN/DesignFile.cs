@@ -50,11 +50,6 @@ namespace MicroStationDGN
         }
     }
 
-    public class Level
-    {
-        public string Name { get; set; }
-    }
-
     /// <summary>A cell library file holds one line per cell: its name, a tab, its description.</summary>
     public class CellLibrary
     {

@@ -17,7 +17,6 @@ namespace MicroStationDGN
         }
 
         public long ID { get; internal set; }
-        public Level Level { get; set; }
         public double Transparency { get; set; }
 
         public Point3d[] GetVertices()
@@ -31,7 +30,7 @@ namespace MicroStationDGN
 
         public override string ToString()
         {
-            return string.Join("\t", GetType().Name, ID, Level == null ? "" : Level.Name, label,
+            return string.Join("\t", GetType().Name, ID, label,
                 string.Join(" ", points.Select(p => string.Format(CultureInfo.InvariantCulture, "{0},{1},{2}", p.X, p.Y, p.Z))));
         }
     }
