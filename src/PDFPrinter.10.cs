@@ -365,7 +365,7 @@ namespace GALBERIX
             // would open an incomplete PDF. Nothing can be added to the document after this.
             document.Close();
             // Opens the file with whatever application the shell associates with it.
-            System.Diagnostics.Process.Start(PdfPath);
+            OpenPdf(PdfPath);
         }
     }
 }

@@ -417,7 +417,7 @@ namespace GALBERIX
 
             // Process.Start opens the PDF in the viewer associated with .pdf through the Windows
             // shell.
-            System.Diagnostics.Process.Start(PdfPath);
+            OpenPdf(PdfPath);
         }
 
         /// <summary>
@@ -585,7 +585,7 @@ namespace GALBERIX
 
             document.Close();
 
-            System.Diagnostics.Process.Start(PdfPath);
+            OpenPdf(PdfPath);
         }
     }
 }

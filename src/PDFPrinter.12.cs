@@ -380,7 +380,7 @@ namespace GALBERIX
             // or the viewer gets an incomplete file.
             doc.Close();
             // Opens the saved file with whatever program the shell associates with PDF files.
-            System.Diagnostics.Process.Start(PdfPath);
+            OpenPdf(PdfPath);
         }
 
         public static void PrintCriteria(List<CriteriaInRoadwaySummaryVM> cplist, string FileName)
@@ -573,7 +573,7 @@ namespace GALBERIX
 
             doc.Close();
 
-            System.Diagnostics.Process.Start(FileName);
+            OpenPdf(FileName);
         }
 
         /// <summary>

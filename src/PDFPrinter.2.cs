@@ -582,7 +582,7 @@ namespace GALBERIX
             doc.Close();
 
             // open file
-            Process.Start(filepath);
+            OpenPdf(filepath);
         }
     }
 }

@@ -765,7 +765,20 @@ namespace GALBERIX
             doc.Close();
             // Runs only after Close, so the viewer opens a complete file. The path is passed to
             // the shell, which opens it with whatever program is registered for PDF.
-            Process.Start(strPdfPath);
+            OpenPdf(strPdfPath);
+        }
+
+        public static string GetLoc(string location)
+        {
+            switch (location)
+            {
+                case "1":
+                    return "Lane";
+                case "2":
+                    return "Shoulder";
+                default:
+                    return location;
+            }
         }
     }
 }

@@ -1175,7 +1175,22 @@ namespace GALBERIX
             if (openPdf)
             {
                 // Opens the finished file with the program the shell associates with PDF files.
-                System.Diagnostics.Process.Start(PdfPath);
+                OpenPdf(PdfPath);
+            }
+        }
+
+        public static string GetRotatonDirection(int rotationDirection)
+        {
+            switch (rotationDirection)
+            {
+                case 1:
+                    return "Centerline";
+                case 2:
+                    return "Inside Edge";
+                case 3:
+                    return "Outside Edge";
+                default:
+                    return "";
             }
         }
     }

@@ -463,7 +463,7 @@ namespace GALBERIX
             // Close writes out the finished PDF. The file must only be opened after this.
             document.Close();
             // This opens the PDF with whatever program the system associates with the file type.
-            System.Diagnostics.Process.Start(PdfPath);
+            OpenPdf(PdfPath);
             
         }
     }

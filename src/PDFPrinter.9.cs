@@ -939,9 +939,8 @@ namespace GALBERIX
             // Process.Start, or the viewer could open an incomplete file.
             document.Close();
 
-            // Opens the file with the shell's associated PDF viewer. If no program is associated,
-            // this throws after the PDF has already been fully written.
-            Process.Start(PdfPath);
+            // Opens the file with the shell's associated PDF viewer.
+            OpenPdf(PdfPath);
         }
     }
 }

@@ -23,6 +23,18 @@ namespace GALBERIX
             }
         }
 
+        // Mono cannot hand a document to the desktop's viewer and throws; the report is written by then.
+        static void OpenPdf(string path)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(path);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+            }
+        }
+
         /// <summary>
         /// Print Vertical Clearance Calculation
         /// </summary>
@@ -533,7 +545,7 @@ namespace GALBERIX
             {
                 // Process.Start with a file path uses the shell, so the PDF opens in whatever
                 // application is associated with .pdf.
-                System.Diagnostics.Process.Start(PdfPath);
+                OpenPdf(PdfPath);
             }
         }      
     }
