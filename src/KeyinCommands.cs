@@ -55,6 +55,13 @@ namespace GALBERIX
 			return true;
 		}
 
+		/// <summary>Opens the curb ramp manager on the signed-in project's ramps.</summary>
+		public static void OpenCurbRampSummary(string unparsed)
+		{
+			using (var form = new frmCurbRampSummary())
+				form.ShowDialog();
+		}
+
 		static bool SignOut(string message)
 		{
 			PublicFunction.CompanyId = 0;

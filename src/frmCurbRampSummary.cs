@@ -4,17 +4,73 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 
-using AutocadFunction;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using AutocadFunction.AutocadOperation;
-using AutocadFunction.Entity;
 
 
 namespace GALBERIX
 {
     public partial class frmCurbRampSummary : Form
     {
+        PublicFunction pf = new PublicFunction();
+        int _CurbRampID;
+        bool _curbramppointchanged;
+
+        public frmCurbRampSummary()
+        {
+            InitializeComponent();
+            foreach (CurbRampVM cr in CurbRampCls.GetCurbRampList(PublicFunction.DefaultProject))
+                dgvCurbRamp.Rows.Add(cr.Name, cr.ID);
+        }
+
+        /// <summary>
+        /// Shows the current ramp's record, its points and its point-pair checks.
+        /// </summary>
+        private void dgvCurbRamp_SelectionChanged(object sender, EventArgs e)
+        {
+            if (dgvCurbRamp.CurrentRow == null)
+                return;
+            _CurbRampID = int.Parse(dgvCurbRamp.CurrentRow.Cells["G_CurbRampID"].Value.ToString());
+            CurbRampVM cr = CurbRampCls.GetCurbRamp(_CurbRampID);
+            txtName.Text = cr.Name;
+            txtDecription.Text = cr.Description;
+            txtFile.Text = cr.DesignFile;
+            txtTemplate.Text = cr.CurbRampTemplateId.HasValue ? CurbRampTemplateCls.GetCurbRampTemplateName(cr.CurbRampTemplateId.Value) : "";
+            dgvCurbRampPoint.Rows.Clear();
+            foreach (CurbRampPointVM p in CurbRampCls.GetCurbRampPointsList(_CurbRampID))
+                dgvCurbRampPoint.Rows.Add(p.Selected, p.Name, p.PX, p.PY, p.PZ, p.AlignmentName);
+            dgvPP.Rows.Clear();
+            foreach (CurbRampStandardCheckVM s in CurbRampCls.GetCurbRampStandardsList(_CurbRampID))
+                dgvPP.Rows.Add(false, s.FirstPointId, s.SecondPointId, s.FirstPointName, s.SecondPointName, s.MaxValue, s.MinValue);
+        }
+
+        private MicroStationDGN.Point3d Get3DPointbyID(int id)
+        {
+            CurbRampPointVM p = CurbRampCls.GetCurbRampPoint(id);
+            return AutocadFunction.USTN.Point3dFromXYZ(p.PX.GetValueOrDefault(), p.PY.GetValueOrDefault(), p.PZ.GetValueOrDefault());
+        }
+
+        /// <summary>
+        /// Draws a 3D line between the points and adds it to the named group, made when missing.
+        /// </summary>
+        private void DrawLine(MicroStationDGN.Point3d p1, MicroStationDGN.Point3d p2, string GroupName)
+        {
+            MicroStationDGN.Point3d[] points = { p1, p2 };
+            MicroStationDGN.LineElement line = AutocadFunction.USTN.CreateLineElement1(null, ref points);
+            AutocadFunction.USTN.ActiveModelReference.AddElement(line);
+            MicroStationDGN.NamedGroupElement group = AutocadFunction.USTN.ActiveModelReference.GetNamedGroup(GroupName);
+            if (group == null)
+            {
+                group = AutocadFunction.USTN.CreateNamedGroupElement(GroupName);
+                AutocadFunction.USTN.ActiveModelReference.AddElement(group);
+            }
+            group.Members.Add(line);
+        }
+
+        private void Test5()
+        {
+        }
+
         /// <summary>
         /// draw all line in the current isometric setting
         /// </summary>
@@ -266,7 +322,7 @@ namespace GALBERIX
         /// <summary>
         /// Every row with this name gets the elevation, not just the first one.
         /// </summary>
-        private void SetElevationforPoint(string pointname, double _ele)
+        internal void SetElevationforPoint(string pointname, double _ele)
         {
             for (int i = 0; i < dgvCurbRampPoint.RowCount; i++)
             {
