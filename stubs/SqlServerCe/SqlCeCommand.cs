@@ -52,10 +52,12 @@ namespace System.Data.SqlServerCe
 				for (int depth = 0; end < sql.Length && (depth += sql[end] == '(' ? 1 : sql[end] == ')' ? -1 : 0) >= 0; end++) { }
 				sql = sql.Substring(0, top.Index) + sql.Substring(start, end - start).TrimEnd() + " LIMIT " + top.Groups[1].Value + sql.Substring(end);
 			}
-			// Text + text (a chain holding a text parameter) becomes ||.
+			// Text + text (a chain holding a text parameter) becomes ||; text compared with a parameter ignores case,
+			// as under SQL Server's default collation, also where the column's own collation is lost (LTRIM(...)).
 			foreach (SqliteParameter p in inner.Parameters)
 				if (p.Value is string)
-					sql = Regex.Replace(sql, @"\s\+\s(?=" + p.ParameterName + @"\b)|(?<=" + p.ParameterName + @")\s\+\s", " || ");
+					sql = Regex.Replace(Regex.Replace(sql, @"\s\+\s(?=" + p.ParameterName + @"\b)|(?<=" + p.ParameterName + @")\s\+\s", " || "),
+						@"(?<== )" + p.ParameterName + @"\b", "$0 COLLATE NOCASE");
 			sql = Regex.Replace(sql, @"(?<=\|\|[^()]*\))\s\+\s|\s\+\s(?=\([^()]*\|\|)", " || ");
 			inner.CommandText = sql;
 			return inner;
