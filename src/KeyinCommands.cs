@@ -62,6 +62,17 @@ namespace GALBERIX
 				form.ShowDialog();
 		}
 
+		/// <summary>"ramp name": opens the elevation auto-run screen for that ramp of the signed-in project.</summary>
+		public static bool OpenCurbRampAutoRun(string unparsed)
+		{
+			CurbRampVM ramp = CurbRampCls.GetCurbRampList(PublicFunction.DefaultProject).FirstOrDefault(x => x.Name.Trim() == (unparsed ?? "").Trim());
+			if (ramp == null)
+				return Refuse("The project has no curb ramp " + unparsed + ".");
+			using (var form = new frmCurbRampAutoRun(ramp.ID))
+				form.ShowDialog();
+			return true;
+		}
+
 		static bool SignOut(string message)
 		{
 			PublicFunction.CompanyId = 0;

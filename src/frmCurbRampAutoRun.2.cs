@@ -10,6 +10,7 @@ namespace GALBERIX
         private void U_ClearSelectPoint()
         {
             U_CRPList = new List<CRPointSummaryVM>();
+            AllPointList = new List<CRPointSummaryVM>();
             for (int Ri = 0; Ri < dgvCurbRampPoint.RowCount; Ri++)
             {
                 if (Convert.ToBoolean(dgvCurbRampPoint.Rows[Ri].Cells["C_Selected"].Value))

@@ -1,12 +1,129 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
-using System.Data.OleDb;
-using cpOffice = Microsoft.Office.Interop.Excel;
 
 namespace GALBERIX
 {
     public partial class frmCurbRampAutoRun : Form
     {
+        private int _CurbRampID;
+        private bool _Save = true;
+        private List<CRPointSummaryVM> CRPList, U_CRPList, AllPointList;
+        private List<CRSCheckForSlopeVM> U_CRSList, CRSL;
+
+        public frmCurbRampAutoRun(int curbRampId)
+        {
+            InitializeComponent();
+            _CurbRampID = curbRampId;
+        }
+
+        private void frmCurbRampAutoRun_Load(object sender, EventArgs e)
+        {
+            dgvCurbRampPoint.DataSource = CurbRampCls.GetCRPointsList(_CurbRampID);
+            dgvPP.DataSource = CurbRampCls.GetCurbRampStandardsAsSlopeList(_CurbRampID);
+        }
+
+        private void btnRun_Click(object sender, EventArgs e)
+        {
+            U_Run();
+        }
+
+        private bool pointinstandard(int pointid)
+        {
+            for (int Ri = 0; Ri < dgvPP.RowCount; Ri++)
+            {
+                if (Convert.ToBoolean(dgvPP.Rows[Ri].Cells["pp_Selected"].Value) && (int.Parse(dgvPP.Rows[Ri].Cells["P1_ID"].Value.ToString()) == pointid || int.Parse(dgvPP.Rows[Ri].Cells["P2_ID"].Value.ToString()) == pointid))
+                    return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// True when every check in CRSL holds for the CurrentValue_AR elevations: the slope
+        /// (first - second) / distance * 100 lies within its Min and Max.
+        /// </summary>
+        private bool CheckStandardList()
+        {
+            foreach (CRSCheckForSlopeVM cs in CRSL)
+            {
+                // Rounded, so a value on a range edge built from the same slope is not lost to
+                // floating-point noise.
+                double slope = Math.Round((CRPList.Find(x => x.ID == cs.FirstPointId).CurrentValue_AR.Value - CRPList.Find(x => x.ID == cs.SecondPointId).CurrentValue_AR.Value) / cs.Distance.Value * 100, 6);
+                if (slope < cs.MinValue.Value || slope > cs.MaxValue.Value)
+                    return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The same search as Analysis_13 to Analysis_18, for any number of CRPList entries: the
+        /// last entry is the outermost loop and drives the progress bar, index 0 varies fastest.
+        /// </summary>
+        private bool AnalysisStandard()
+        {
+            switch (CRPList.Count)
+            {
+                case 0: return false;
+                case 13: return Analysis_13();
+                case 14: return Analysis_14();
+                case 15: return Analysis_15();
+                case 16: return Analysis_16();
+                case 17: return Analysis_17();
+                case 18: return Analysis_18();
+            }
+            int top = CRPList.Count - 1;
+            tpb.Step = 1;
+            tpb.Value = 0;
+            Int32 CountCase = Convert.ToInt16((CRPList[top].Max_AR.Value - CRPList[top].Min_AR.Value) / CRPList[top].Interval.Value) + 1;
+            tpb.Maximum = CountCase > 0 ? CountCase : 1;
+            return AnalysisLevel(top);
+        }
+
+        private bool AnalysisLevel(int i)
+        {
+            for (double v = CRPList[i].Min_AR.Value; v <= CRPList[i].Max_AR.Value; v += CRPList[i].Interval.Value)
+            {
+                CRPList[i].CurrentValue_AR = v;
+                if (i == 0 ? CheckStandardList() : AnalysisLevel(i - 1))
+                    return true;
+                if (i == CRPList.Count - 1)
+                    tpb.Value += 1;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Shows the solution found in the Solution column of the searched points.
+        /// </summary>
+        private void UpdateValue()
+        {
+            foreach (DataGridViewRow row in dgvCurbRampPoint.Rows)
+            {
+                CRPointSummaryVM cp = CRPList.Find(x => x.ID == int.Parse(row.Cells["C_ID"].Value.ToString()));
+                if (cp != null)
+                    row.Cells["C_CurrentValue"].Value = cp.CurrentValue_AR;
+            }
+            _Save = false;
+        }
+
+        /// <summary>
+        /// Stores the solution shown for the searched points as their elevations.
+        /// </summary>
+        private void SaveValue()
+        {
+            foreach (DataGridViewRow row in dgvCurbRampPoint.Rows)
+            {
+                int id = int.Parse(row.Cells["C_ID"].Value.ToString());
+                if (CRPList.Any(x => x.ID == id))
+                {
+                    CurbRampCls.UpdateCurbRampPointElevation(id, Convert.ToDouble(row.Cells["C_CurrentValue"].Value));
+                    row.Cells["C_Elevation"].Value = row.Cells["C_CurrentValue"].Value;
+                }
+            }
+            _Save = true;
+        }
+
         /// <summary>
         /// Tries every combination of the first 13 CRPList entries and returns at the first one
         /// CheckStandardList accepts. Index 12 is the outermost loop and index 0 varies fastest. Of
