@@ -55,6 +55,13 @@ namespace GALBERIX
 			return true;
 		}
 
+		/// <summary>Opens the intersection sight distance screen.</summary>
+		public static void OpenISD(string unparsed)
+		{
+			using (var form = new frmNewInterchangeSSD())
+				form.ShowDialog();
+		}
+
 		/// <summary>Opens the curb ramp manager on the signed-in project's ramps.</summary>
 		public static void OpenCurbRampSummary(string unparsed)
 		{

@@ -54,6 +54,20 @@ namespace GALBERIX
             this.groupBox7 = new System.Windows.Forms.GroupBox();
             this.txtName = new System.Windows.Forms.TextBox();
             this.label129 = new System.Windows.Forms.Label();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.ckMajor = new System.Windows.Forms.CheckBox();
+            this.ckMinor = new System.Windows.Forms.CheckBox();
+            this.ckCase1 = new System.Windows.Forms.CheckBox();
+            this.ckCase2 = new System.Windows.Forms.CheckBox();
+            this.ckCase3 = new System.Windows.Forms.CheckBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.txtLaneLT1 = new System.Windows.Forms.TextBox();
+            this.txtLaneRT1 = new System.Windows.Forms.TextBox();
+            this.txtLaneLT2 = new System.Windows.Forms.TextBox();
+            this.txtLaneLT3 = new System.Windows.Forms.TextBox();
+            this.txtLaneRT3 = new System.Windows.Forms.TextBox();
+            this.txtLaneLT4 = new System.Windows.Forms.TextBox();
+            this.txtLaneRT4 = new System.Windows.Forms.TextBox();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
             this.tableLayoutPanel8 = new System.Windows.Forms.TableLayoutPanel();
             this.panel47 = new System.Windows.Forms.Panel();
@@ -146,6 +160,7 @@ namespace GALBERIX
             this.panel6.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvCase)).BeginInit();
             this.groupBox7.SuspendLayout();
+            this.groupBox1.SuspendLayout();
             this.groupBox8.SuspendLayout();
             this.tableLayoutPanel8.SuspendLayout();
             this.panel47.SuspendLayout();
@@ -191,7 +206,7 @@ namespace GALBERIX
             this.tabSSLLocation.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.tabSSLLocation.Name = "tabSSLLocation";
             this.tabSSLLocation.SelectedIndex = 0;
-            this.tabSSLLocation.Size = new System.Drawing.Size(1079, 417);
+            this.tabSSLLocation.Size = new System.Drawing.Size(1079, 617);
             this.tabSSLLocation.TabIndex = 3;
             // 
             // tabSSLocationOrErase
@@ -221,6 +236,7 @@ namespace GALBERIX
             this.tableLayoutPanel5.Controls.Add(this.panel6, 2, 2);
             this.tableLayoutPanel5.Controls.Add(this.groupBox7, 1, 2);
             this.tableLayoutPanel5.Controls.Add(this.groupBox8, 1, 0);
+            this.tableLayoutPanel5.Controls.Add(this.groupBox1, 0, 0);
             this.tableLayoutPanel5.Location = new System.Drawing.Point(4, 4);
             this.tableLayoutPanel5.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.tableLayoutPanel5.Name = "tableLayoutPanel5";
@@ -233,7 +249,7 @@ namespace GALBERIX
             // 
             // dgvPoint
             // 
-            this.dgvPoint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgvPoint.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvPoint.AllowUserToAddRows = false;
             this.dgvPoint.AllowUserToResizeRows = false;
             this.dgvPoint.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
@@ -303,7 +319,7 @@ namespace GALBERIX
             // panel27
             // 
             this.panel27.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.tableLayoutPanel5.SetColumnSpan(this.panel27, 3);
+            this.tableLayoutPanel5.SetColumnSpan(this.panel27, 1);
             this.panel27.Controls.Add(this.btnPick_Point5);
             this.panel27.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel27.Location = new System.Drawing.Point(4, 234);
@@ -434,6 +450,139 @@ namespace GALBERIX
             this.label129.TabIndex = 86;
             this.label129.Text = "*The name of : Steps 4";
             // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.ckMajor);
+            this.groupBox1.Controls.Add(this.ckMinor);
+            this.groupBox1.Controls.Add(this.ckCase1);
+            this.groupBox1.Controls.Add(this.ckCase2);
+            this.groupBox1.Controls.Add(this.ckCase3);
+            this.groupBox1.Controls.Add(this.label2);
+            this.groupBox1.Controls.Add(this.txtLaneLT1);
+            this.groupBox1.Controls.Add(this.txtLaneRT1);
+            this.groupBox1.Controls.Add(this.txtLaneLT2);
+            this.groupBox1.Controls.Add(this.txtLaneLT3);
+            this.groupBox1.Controls.Add(this.txtLaneRT3);
+            this.groupBox1.Controls.Add(this.txtLaneLT4);
+            this.groupBox1.Controls.Add(this.txtLaneRT4);
+            this.groupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBox1.Location = new System.Drawing.Point(4, 3);
+            this.groupBox1.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Padding = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.groupBox1.Size = new System.Drawing.Size(629, 144);
+            this.groupBox1.TabIndex = 7;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "Direction, Cases and Lanes Crossed (LT, RT)";
+            // 
+            // ckMajor
+            // 
+            this.ckMajor.AutoSize = true;
+            this.ckMajor.Location = new System.Drawing.Point(10, 26);
+            this.ckMajor.Name = "ckMajor";
+            this.ckMajor.Size = new System.Drawing.Size(140, 19);
+            this.ckMajor.TabIndex = 0;
+            this.ckMajor.Text = "Major Road Inbound";
+            this.ckMajor.UseVisualStyleBackColor = true;
+            // 
+            // ckMinor
+            // 
+            this.ckMinor.AutoSize = true;
+            this.ckMinor.Location = new System.Drawing.Point(10, 56);
+            this.ckMinor.Name = "ckMinor";
+            this.ckMinor.Size = new System.Drawing.Size(140, 19);
+            this.ckMinor.TabIndex = 1;
+            this.ckMinor.Text = "Minor Road Inbound";
+            this.ckMinor.UseVisualStyleBackColor = true;
+            // 
+            // ckCase1
+            // 
+            this.ckCase1.AutoSize = true;
+            this.ckCase1.Location = new System.Drawing.Point(200, 24);
+            this.ckCase1.Name = "ckCase1";
+            this.ckCase1.Size = new System.Drawing.Size(66, 19);
+            this.ckCase1.TabIndex = 2;
+            this.ckCase1.Text = "Case 1";
+            this.ckCase1.UseVisualStyleBackColor = true;
+            // 
+            // txtLaneLT1
+            // 
+            this.txtLaneLT1.Location = new System.Drawing.Point(280, 21);
+            this.txtLaneLT1.Name = "txtLaneLT1";
+            this.txtLaneLT1.Size = new System.Drawing.Size(50, 25);
+            this.txtLaneLT1.TabIndex = 3;
+            // 
+            // txtLaneRT1
+            // 
+            this.txtLaneRT1.Location = new System.Drawing.Point(336, 21);
+            this.txtLaneRT1.Name = "txtLaneRT1";
+            this.txtLaneRT1.Size = new System.Drawing.Size(50, 25);
+            this.txtLaneRT1.TabIndex = 4;
+            // 
+            // ckCase2
+            // 
+            this.ckCase2.AutoSize = true;
+            this.ckCase2.Location = new System.Drawing.Point(200, 52);
+            this.ckCase2.Name = "ckCase2";
+            this.ckCase2.Size = new System.Drawing.Size(66, 19);
+            this.ckCase2.TabIndex = 5;
+            this.ckCase2.Text = "Case 2";
+            this.ckCase2.UseVisualStyleBackColor = true;
+            // 
+            // txtLaneLT2
+            // 
+            this.txtLaneLT2.Location = new System.Drawing.Point(280, 49);
+            this.txtLaneLT2.Name = "txtLaneLT2";
+            this.txtLaneLT2.Size = new System.Drawing.Size(50, 25);
+            this.txtLaneLT2.TabIndex = 6;
+            // 
+            // ckCase3
+            // 
+            this.ckCase3.AutoSize = true;
+            this.ckCase3.Location = new System.Drawing.Point(200, 80);
+            this.ckCase3.Name = "ckCase3";
+            this.ckCase3.Size = new System.Drawing.Size(66, 19);
+            this.ckCase3.TabIndex = 7;
+            this.ckCase3.Text = "Case 3";
+            this.ckCase3.UseVisualStyleBackColor = true;
+            // 
+            // txtLaneLT3
+            // 
+            this.txtLaneLT3.Location = new System.Drawing.Point(280, 77);
+            this.txtLaneLT3.Name = "txtLaneLT3";
+            this.txtLaneLT3.Size = new System.Drawing.Size(50, 25);
+            this.txtLaneLT3.TabIndex = 8;
+            // 
+            // txtLaneRT3
+            // 
+            this.txtLaneRT3.Location = new System.Drawing.Point(336, 77);
+            this.txtLaneRT3.Name = "txtLaneRT3";
+            this.txtLaneRT3.Size = new System.Drawing.Size(50, 25);
+            this.txtLaneRT3.TabIndex = 9;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(217, 108);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(47, 15);
+            this.label2.TabIndex = 10;
+            this.label2.Text = "Case 4";
+            // 
+            // txtLaneLT4
+            // 
+            this.txtLaneLT4.Location = new System.Drawing.Point(280, 105);
+            this.txtLaneLT4.Name = "txtLaneLT4";
+            this.txtLaneLT4.Size = new System.Drawing.Size(50, 25);
+            this.txtLaneLT4.TabIndex = 11;
+            // 
+            // txtLaneRT4
+            // 
+            this.txtLaneRT4.Location = new System.Drawing.Point(336, 105);
+            this.txtLaneRT4.Name = "txtLaneRT4";
+            this.txtLaneRT4.Size = new System.Drawing.Size(50, 25);
+            this.txtLaneRT4.TabIndex = 12;
+            // 
             // groupBox8
             // 
             this.groupBox8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
@@ -491,6 +640,7 @@ namespace GALBERIX
             this.cboOverAlignment.Size = new System.Drawing.Size(141, 26);
             this.cboOverAlignment.TabIndex = 6;
             this.cboOverAlignment.Text = "Alignment";
+            this.cboOverAlignment.SelectedIndexChanged += new System.EventHandler(this.cboAlignment_SelectedIndexChanged);
             // 
             // panel46
             // 
@@ -830,6 +980,7 @@ namespace GALBERIX
             this.cboUnderAlignment.Size = new System.Drawing.Size(487, 26);
             this.cboUnderAlignment.TabIndex = 9;
             this.cboUnderAlignment.Text = "Alignment";
+            this.cboUnderAlignment.SelectedIndexChanged += new System.EventHandler(this.cboAlignment_SelectedIndexChanged);
             // 
             // panel25
             // 
@@ -1342,7 +1493,7 @@ namespace GALBERIX
             this.btnPrintReport.FlatAppearance.BorderSize = 0;
             this.btnPrintReport.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnPrintReport.Font = new System.Drawing.Font("Times New Roman", 10F, System.Drawing.FontStyle.Bold);
-            this.btnPrintReport.Location = new System.Drawing.Point(944, 441);
+            this.btnPrintReport.Location = new System.Drawing.Point(944, 641);
             this.btnPrintReport.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.btnPrintReport.Name = "btnPrintReport";
             this.btnPrintReport.Size = new System.Drawing.Size(137, 38);
@@ -1358,7 +1509,7 @@ namespace GALBERIX
             this.btnCloseISDST.FlatAppearance.BorderSize = 0;
             this.btnCloseISDST.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnCloseISDST.Font = new System.Drawing.Font("Times New Roman", 10F, System.Drawing.FontStyle.Bold);
-            this.btnCloseISDST.Location = new System.Drawing.Point(790, 441);
+            this.btnCloseISDST.Location = new System.Drawing.Point(790, 641);
             this.btnCloseISDST.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.btnCloseISDST.Name = "btnCloseISDST";
             this.btnCloseISDST.Size = new System.Drawing.Size(147, 38);
@@ -1371,7 +1522,7 @@ namespace GALBERIX
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.ClientSize = new System.Drawing.Size(1095, 482);
+            this.ClientSize = new System.Drawing.Size(1095, 682);
             this.Controls.Add(this.btnCloseISDST);
             this.Controls.Add(this.btnPrintReport);
             this.Controls.Add(this.tabSSLLocation);
@@ -1391,6 +1542,8 @@ namespace GALBERIX
             ((System.ComponentModel.ISupportInitialize)(this.dgvCase)).EndInit();
             this.groupBox7.ResumeLayout(false);
             this.groupBox7.PerformLayout();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
             this.groupBox8.ResumeLayout(false);
             this.tableLayoutPanel8.ResumeLayout(false);
             this.panel47.ResumeLayout(false);
@@ -1543,5 +1696,21 @@ namespace GALBERIX
         internal System.Windows.Forms.ComboBox cboUnderAlignment;
         internal System.Windows.Forms.ComboBox cboOverRoadProfile;
         private System.Windows.Forms.Button btnCloseISDST;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private System.Windows.Forms.Label lblLTGradeProfile;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.CheckBox ckMajor;
+        private System.Windows.Forms.CheckBox ckMinor;
+        private System.Windows.Forms.CheckBox ckCase1;
+        private System.Windows.Forms.CheckBox ckCase2;
+        private System.Windows.Forms.CheckBox ckCase3;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox txtLaneLT1;
+        private System.Windows.Forms.TextBox txtLaneRT1;
+        private System.Windows.Forms.TextBox txtLaneLT2;
+        private System.Windows.Forms.TextBox txtLaneLT3;
+        private System.Windows.Forms.TextBox txtLaneRT3;
+        private System.Windows.Forms.TextBox txtLaneLT4;
+        private System.Windows.Forms.TextBox txtLaneRT4;
     }
 }

@@ -1,6 +1,7 @@
 using MicroStationDGN;
-using Microsoft.Office.Interop.Excel;
 using System;
+using System.IO;
+using System.Linq;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -13,6 +14,193 @@ namespace GALBERIX
 {
     public partial class frmNewInterchangeSSD : Form
     {
+        static readonly string[] pointNames = { "Left Conflict (A)", "Decision (B)", "Left Obstruction (C)", "Right Conflict (D)", "Right Obstruction (E)", "Left Required (F)", "Right Required (G)", "Right Decision (H)", "Left Provided", "Right Provided" };
+        static readonly string[] pointKeys = { "A", "B", "C", "D", "E", "F", "G", "H", "ML", "MR" };
+        PublicFunction pf = new PublicFunction();
+        int isdId;
+
+        public frmNewInterchangeSSD()
+        {
+            InitializeComponent();
+        }
+
+        int majorProfileId { get { return ProfileId(cboOverAlignment.Text, cboOverRoadProfile.Text); } }
+        int minorProfileId { get { return ProfileId(cboUnderAlignment.Text, cboUnderRoadProfile.Text); } }
+
+        static int ProfileId(string alignment, string profile)
+        {
+            return AlignmentCls.GetProfileList(alignment).Where(x => x.Name == profile).Select(x => x.Id).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Fills the lists from the project, clears the placeholder texts and makes the ten point rows and
+        /// the left and right result rows that Apply fills.
+        /// </summary>
+        private void frmInterchangeSSD_Load(object sender, EventArgs e)
+        {
+            object[] roads = TypicalSectionCls.GetRoadwayList().Select(x => (object)x.RoadwayName).ToArray();
+            object[] alignments = AlignmentCls.GetAlignmentsNameByProjectName_ALL(PublicFunction.DefaultProject).Select(x => (object)x.AlignmentName).ToArray();
+            object[] speeds = Enumerable.Range(3, 14).Select(x => (object)(x * 5).ToString()).ToArray();
+            cboOverRoadName.Items.AddRange(roads);
+            cboUnderRoadName.Items.AddRange(roads);
+            cboOverAlignment.Items.AddRange(alignments);
+            cboUnderAlignment.Items.AddRange(alignments);
+            foreach (ComboBox cbo in new[] { cboLTMajorDesignSpeed, cboRTMajorDesignSpeed, cboMinorDesignSpeed })
+                cbo.Items.AddRange(speeds);
+            foreach (ComboBox cbo in new[] { cboOverRoadName, cboOverAlignment, cboOverRoadProfile, cboUnderRoadName, cboUnderAlignment, cboUnderRoadProfile, cboLTMajorDesignSpeed, cboRTMajorDesignSpeed, cboMinorDesignSpeed })
+                cbo.Text = "";
+            for (int i = 0; i < 3; i++)
+                cboDesignVehicle.Items.Add(PublicFunction.GetDesignVehicleName(i));
+            for (int i = 0; i < 6; i++)
+                cboType.Items.Add(PublicFunction.GetISDType(i));
+            cboDesignVehicle.SelectedIndex = 0;
+            cboType.SelectedIndex = 0;
+            foreach (string name in pointNames)
+                dgvPoint.Rows.Add(name);
+            dgvCase.Rows.Add(2);
+            dgvCase.Rows[0].HeaderCell.Value = "LT";
+            dgvCase.Rows[1].HeaderCell.Value = "RT";
+        }
+
+        private void cboOverRoadName_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowRoad(cboOverRoadName.Text, cboOverAlignment, cboOverRoadProfile, cboLTMajorDesignSpeed, cboRTMajorDesignSpeed);
+        }
+
+        private void cboUnderRoadName_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowRoad(cboUnderRoadName.Text, cboUnderAlignment, cboUnderRoadProfile, cboMinorDesignSpeed);
+        }
+
+        /// <summary>A road brings its alignment, profile and design speed.</summary>
+        void ShowRoad(string name, ComboBox alignment, ComboBox profile, params ComboBox[] speeds)
+        {
+            RoadwayInProjectVM road = TypicalSectionCls.GetDefaultAlignmentAndProfile(name);
+            alignment.Text = road.DefaultAlignmentName;
+            profile.Text = road.DefaultProfileName;
+            foreach (ComboBox speed in speeds)
+                speed.Text = road.DesignSpeed.ToString();
+        }
+
+        private void cboAlignment_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboBox profile = sender == cboOverAlignment ? cboOverRoadProfile : cboUnderRoadProfile;
+            profile.Items.Clear();
+            profile.Items.AddRange(AlignmentCls.GetProfileNameList(((ComboBox)sender).Text).ToArray());
+        }
+
+        /// <summary>Opens the cases and lane boxes that the chosen control type reads.</summary>
+        private void cboType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int type = cboType.SelectedIndex;
+            ckCase1.Enabled = ckCase3.Enabled = txtLaneRT1.Enabled = txtLaneLT3.Enabled = txtLaneRT3.Enabled = type == 1 || type == 2;
+            ckCase2.Enabled = txtLaneLT2.Enabled = type == 1;
+            txtLaneLT1.Enabled = type >= 1 && type <= 3;
+            txtLaneLT4.Enabled = txtLaneRT4.Enabled = type == 5;
+        }
+
+        /// <summary>Takes a point from the drawing into the selected row, with its station, offset (left negative) and grades.</summary>
+        private void btnPick_Point5_Click(object sender, EventArgs e)
+        {
+            DataGridViewRow row = dgvPoint.CurrentRow;
+            Point3d point = pf.PickPointOnScreen();
+            PointInAlignmentVM major = AlignmentCls.GetPointByMainAlg(point, cboOverAlignment.Text, PublicFunction.DefaultProjectId);
+            PointInAlignmentVM minor = AlignmentCls.GetPointByMainAlg(point, cboUnderAlignment.Text, PublicFunction.DefaultProjectId);
+            row.Cells["ISD_X"].Value = point.X;
+            row.Cells["ISD_Y"].Value = point.Y;
+            row.Cells["ISD_Sta"].Value = major.Station;
+            row.Cells["ISD_Off"].Value = major.Direction.ToUpper().Trim() == "LT" ? 0 - Double.Parse(major.Offset) : Double.Parse(major.Offset);
+            row.Cells["ISD_MajorGrade"].Value = AlignmentCls.GetProfileGradeOfAStation(PublicFunction.StationtoDouble(major.Station), majorProfileId);
+            row.Cells["ISD_MinorGrade"].Value = AlignmentCls.GetProfileGradeOfAStation(PublicFunction.StationtoDouble(minor.Station), minorProfileId);
+        }
+
+        object PointCell(int row, string column)
+        {
+            return dgvPoint.Rows[row].Cells[column].Value;
+        }
+
+        double? CaseCell(int row, string column)
+        {
+            object value = dgvCase.Rows[row].Cells[column].Value;
+            return value == null ? (double?)null : Convert.ToDouble(value);
+        }
+
+        static double? Lane(TextBox box)
+        {
+            return PublicFunction.IsDouble(box.Text) ? Double.Parse(box.Text) : (double?)null;
+        }
+
+        /// <summary>Keeps the check, as the grids show it, in the project's sight distance record.</summary>
+        private void btnReport_Click(object sender, EventArgs e)
+        {
+            var isd = new ISDVM
+            {
+                ID = isdId, Name = txtName.Text, TypeId = cboType.SelectedIndex, DesignVehicleType = cboDesignVehicle.SelectedIndex,
+                LTMajorDesignSpeed = Convert.ToInt32(cboLTMajorDesignSpeed.Text), RTMajorDesignSpeed = Convert.ToInt32(cboRTMajorDesignSpeed.Text), MinorDesignSpeed = Convert.ToInt32(cboMinorDesignSpeed.Text),
+                MajorIsInbound = ckMajor.Checked, MinorIsInbound = ckMinor.Checked, ckCase1 = ckCase1.Checked, ckCase2 = ckCase2.Checked, ckCase3 = ckCase3.Checked,
+                MajorRoadId = TypicalSectionCls.GetRoadwayIdbyName(cboOverRoadName.Text), MinorRoadId = TypicalSectionCls.GetRoadwayIdbyName(cboUnderRoadName.Text),
+                MajorRoadAlignmentId = AlignmentCls.GetAlignmentIdByProjectName(PublicFunction.DefaultProject, cboOverAlignment.Text),
+                MinorRoadAlignmentId = AlignmentCls.GetAlignmentIdByProjectName(PublicFunction.DefaultProject, cboUnderAlignment.Text),
+                MajorRoadProfileId = majorProfileId, MinorRoadProfileId = minorProfileId, DgnFile = AutocadFunction.USTN.ActiveDesignFile.FullName,
+                PAMajorProfileGrade = Convert.ToDouble(PointCell(0, "ISD_MajorGrade")), PBMinorProfileGrade = Convert.ToDouble(PointCell(1, "ISD_MinorGrade")),
+                PDMajorProfileGrade = Convert.ToDouble(PointCell(3, "ISD_MajorGrade")), PFMajorProfileGrade = Convert.ToDouble(PointCell(5, "ISD_MajorGrade")), PGMajorProfileGrade = Convert.ToDouble(PointCell(6, "ISD_MajorGrade")),
+                LaneLT1 = Lane(txtLaneLT1), LaneRT1 = Lane(txtLaneRT1), LaneLT2 = Lane(txtLaneLT2), LaneLT3 = Lane(txtLaneLT3), LaneRT3 = Lane(txtLaneRT3), LaneLT4 = Lane(txtLaneLT4), LaneRT4 = Lane(txtLaneRT4),
+                KeyCaseLT = (int?)CaseCell(0, "C_Case"), KeyCaseRT = (int?)CaseCell(1, "C_Case"), LaneLT = (int?)CaseCell(0, "C_Lane"), LaneRT = (int?)CaseCell(1, "C_Lane"),
+                TimeGapLT = CaseCell(0, "C_TimeGap"), TimeGapRT = CaseCell(1, "C_TimeGap"), AdjFactorLT = CaseCell(0, "C_AdjFactor"), AdjFactorRT = CaseCell(1, "C_AdjFactor"),
+                ISDRequiredLT = CaseCell(0, "C_ISDRequired"), ISDRequiredRT = CaseCell(1, "C_ISDRequired"), ISDProvidedLT = CaseCell(0, "C_ISDProvided"), ISDProvidedRT = CaseCell(1, "C_ISDProvided")
+            };
+            for (int i = 0; i < pointKeys.Length; i++)
+            {
+                string key = "P" + pointKeys[i];
+                typeof(ISDVM).GetProperty(key + "X").SetValue(isd, Convert.ToDouble(PointCell(i, "ISD_X")));
+                typeof(ISDVM).GetProperty(key + "Y").SetValue(isd, Convert.ToDouble(PointCell(i, "ISD_Y")));
+                typeof(ISDVM).GetProperty(key + "Sta").SetValue(isd, Convert.ToString(PointCell(i, "ISD_Sta")));
+                typeof(ISDVM).GetProperty(key + "Offset").SetValue(isd, Convert.ToString(PointCell(i, "ISD_Off")));
+            }
+            object meetLT = dgvCase.Rows[0].Cells["C_Meet"].Value, meetRT = dgvCase.Rows[1].Cells["C_Meet"].Value;
+            isd.MeetLT = meetLT == null ? (bool?)null : meetLT.ToString() == "Yes";
+            isd.MeetRT = meetRT == null ? (bool?)null : meetRT.ToString() == "Yes";
+            isd.IsMeet = isd.MeetLT == true && isd.MeetRT != false;
+            isdId = AlignmentCls.SaveISD(isd);
+        }
+
+        /// <summary>Keeps the check and prints its report into the project's working folder.</summary>
+        private void btnPrintReport_Click(object sender, EventArgs e)
+        {
+            btnReport_Click(sender, e);
+            PDFPrinter.PrintISD(AlignmentCls.GetISDListforSinglePrint(isdId), Path.Combine(BackupFileCls.GetWorkingPath(PublicFunction.DefaultProjectId), txtName.Text + " ISD.pdf"));
+        }
+
+        private void btnCloseISDST_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void tabPage2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void gradeLineDataFile_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void currentSurface_Click(object sender, EventArgs e)
+        {
+            PickFile(currentSrfPath);
+        }
+
+        private void gradeLineSurface_Click(object sender, EventArgs e)
+        {
+            PickFile(gradeLineDataFile);
+        }
+
+        static void PickFile(TextBox box)
+        {
+            using (var dialog = new OpenFileDialog())
+                if (dialog.ShowDialog() == DialogResult.OK)
+                    box.Text = dialog.FileName;
+        }
+
         /// <summary>
         /// This handles the Apply button. It checks that every setting combo is filled and that the
         /// three speeds are numeric. It then runs the analysis chosen by cboType.SelectedIndex.
