@@ -885,15 +885,16 @@ namespace GALBERIX
             this.tableLayoutPanel1.Controls.Add(this.groupBox2, 1, 1);
             this.tableLayoutPanel1.Controls.Add(this.groupBox3, 0, 1);
             this.tableLayoutPanel1.Controls.Add(this.groupBox4, 0, 2);
-            this.tableLayoutPanel1.Controls.Add(this.panel2, 1, 0);
+            this.tableLayoutPanel1.Controls.Add(this.panel2, 1, 3);
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(4, 15);
             this.tableLayoutPanel1.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.RowCount = 3;
+            this.tableLayoutPanel1.RowCount = 4;
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanel1.Size = new System.Drawing.Size(1016, 349);
             this.tableLayoutPanel1.TabIndex = 0;
             // 
@@ -986,7 +987,7 @@ namespace GALBERIX
             // 
             this.panel25.Controls.Add(this.lblLTGradeProfile);
             this.panel25.Controls.Add(this.cboUnderRoadProfile);
-            this.panel25.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel25.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel25.Location = new System.Drawing.Point(4, 144);
             this.panel25.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.panel25.Name = "panel25";
@@ -1041,14 +1042,13 @@ namespace GALBERIX
             // 
             // groupBox3
             // 
-            this.groupBox3.Controls.Add(this.panel49);
             this.groupBox3.Controls.Add(this.panel32);
+            this.groupBox3.Controls.Add(this.panel49);
             this.groupBox3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupBox3.Location = new System.Drawing.Point(4, 60);
             this.groupBox3.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Padding = new System.Windows.Forms.Padding(4, 3, 4, 3);
-            this.tableLayoutPanel1.SetRowSpan(this.groupBox3, 2);
             this.groupBox3.Size = new System.Drawing.Size(500, 286);
             this.groupBox3.TabIndex = 2;
             this.groupBox3.TabStop = false;
@@ -1133,6 +1133,7 @@ namespace GALBERIX
             this.groupBox4.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.groupBox4.Name = "groupBox4";
             this.groupBox4.Padding = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.tableLayoutPanel1.SetRowSpan(this.groupBox4, 2);
             this.groupBox4.Size = new System.Drawing.Size(500, 349);
             this.groupBox4.TabIndex = 6;
             this.groupBox4.TabStop = false;
@@ -1188,7 +1189,6 @@ namespace GALBERIX
             // panel2
             // 
             this.panel2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
-            this.tableLayoutPanel1.SetColumnSpan(this.panel2, 2);
             this.panel2.Controls.Add(this.cboType);
             this.panel2.Controls.Add(this.label1);
             this.panel2.Location = new System.Drawing.Point(295, 3);
