@@ -7,20 +7,12 @@ namespace GALBERIX.Tests
 {
 	public class AlignmentTests
 	{
-		/// <summary>Gives the record's unset text fields a value, as the forms do; the tables require most of them.</summary>
-		static T Filled<T>(T vm)
-		{
-			foreach (var p in typeof(T).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(vm) == null))
-				p.SetValue(vm, "x");
-			return vm;
-		}
-
 		/// <summary>A roadway of the signed-in project with its alignment (stored records, both purposes) and one profile.</summary>
 		static TblRoadwayInProject Road(string name, out int alg, out int profile)
 		{
 			TestSession.SignIn();
 			alg = AlignmentCls.SaveAlignment(new AlignmentVM { AlignmentName = name, AlignmentMethod = 2, Purpose = 3, ProjectId = PublicFunction.DefaultProjectId });
-			var p = Filled(new TblProfileInAlignment { AlignmentId = alg, Name = name + " PGL" });
+			var p = TestSession.Filled(new TblProfileInAlignment { AlignmentId = alg, Name = name + " PGL" });
 			var r = new TblRoadwayInProject { ProjectId = PublicFunction.DefaultProjectId, RoadwayName = name, AlignmentID = alg };
 			AlignmentCls.db.TblProfileInAlignments.InsertOnSubmit(p);
 			AlignmentCls.db.TblRoadwayInProjects.InsertOnSubmit(r);
@@ -35,7 +27,7 @@ namespace GALBERIX.Tests
 			int alg, profile, alg2, profile2;
 			var major = Road("Align ISD Major", out alg, out profile);
 			var minor = Road("Align ISD Minor", out alg2, out profile2);
-			int id = AlignmentCls.SaveISD(Filled(new ISDVM { Name = "Align ISD 1", TypeId = 1, IsMeet = true, PAX = 5, MajorRoadId = major.Id, MajorRoadAlignmentId = alg, MajorRoadProfileId = profile, MinorRoadId = minor.Id, MinorRoadAlignmentId = alg2, MinorRoadProfileId = profile2 }));
+			int id = AlignmentCls.SaveISD(TestSession.Filled(new ISDVM { Name = "Align ISD 1", TypeId = 1, IsMeet = true, PAX = 5, MajorRoadId = major.Id, MajorRoadAlignmentId = alg, MajorRoadProfileId = profile, MinorRoadId = minor.Id, MinorRoadAlignmentId = alg2, MinorRoadProfileId = profile2 }));
 			var row = AlignmentCls.GetISDList().Single(x => x.ID == id);
 			Assert.Equal(new[] { "OK", "Stop Control on Minor Road" }, new[] { row.MeetStr, row.Type });
 			var isd = AlignmentCls.GetISD(id);
@@ -52,7 +44,7 @@ namespace GALBERIX.Tests
 		{
 			int alg, profile;
 			var road = Road("Align SSD Road", out alg, out profile);
-			int id = AlignmentCls.SaveSSDCrossing(Filled(new SSDCrossingVM { RoadwayId = road.Id, AlignmentId = alg, ProfileId = profile, CrossingType = 1, DesignVehicleType = 2, IsMeet = false, VCLength = 300 }));
+			int id = AlignmentCls.SaveSSDCrossing(TestSession.Filled(new SSDCrossingVM { RoadwayId = road.Id, AlignmentId = alg, ProfileId = profile, CrossingType = 1, DesignVehicleType = 2, IsMeet = false, VCLength = 300 }));
 			Assert.Equal("NO", AlignmentCls.GetSSDCrossingList().Single(x => x.ID == id).MeetStr);
 			var ssd = AlignmentCls.GetSSDCrossing(id);
 			Assert.Equal(new[] { "Align SSD Road", "Align SSD Road PGL" }, new[] { ssd.AlignmentName, ssd.ProfileName });
@@ -68,7 +60,7 @@ namespace GALBERIX.Tests
 		{
 			int alg, profile;
 			var road = Road("Align TieIn Road", out alg, out profile);
-			int id = AlignmentCls.SaveTieIn(Filled(new TieInVM { RoadwayId = road.Id, AlignmentId = alg, FinalTransitionLength = 120 }));
+			int id = AlignmentCls.SaveTieIn(TestSession.Filled(new TieInVM { RoadwayId = road.Id, AlignmentId = alg, FinalTransitionLength = 120 }));
 			Assert.Equal("Align TieIn Road", AlignmentCls.GetTieInList().Single(x => x.Id == id).RoadwayName);
 			Assert.Contains(AlignmentCls.GetTieInListforPrint(), x => x.AlignmentName == "Align TieIn Road" && x.FinalTransitionLength == 120);
 			Assert.Equal("Align TieIn Road", AlignmentCls.GetTieIn(id).AlignmentName);
@@ -81,7 +73,7 @@ namespace GALBERIX.Tests
 		{
 			int alg, profile;
 			var road = Road("Align HSSD Road", out alg, out profile);
-			int id = AlignmentCls.SaveHSSD(Filled(new HSSDVM { RoadwayId = road.Id, AlignmentId = alg, ProfileId = profile, CurveID = "C1", HSORequired = 12.5, Meet = true }));
+			int id = AlignmentCls.SaveHSSD(TestSession.Filled(new HSSDVM { RoadwayId = road.Id, AlignmentId = alg, ProfileId = profile, CurveID = "C1", HSORequired = 12.5, Meet = true }));
 			Assert.Equal(12.5, AlignmentCls.GetHSSDList().Single(x => x.Id == id).HSORequired);
 			Assert.Contains(AlignmentCls.GetHSSDListforPrint(), x => x.RoadwayName == "Align HSSD Road" && x.CurveID == "C1");
 			Assert.Equal("Align HSSD Road PGL", AlignmentCls.GetHSSD(id).ProfileName);
@@ -95,18 +87,18 @@ namespace GALBERIX.Tests
 			int alg, profile, alg2, profile2;
 			var main = Road("Align Ramp Main", out alg, out profile);
 			var ramp = Road("Align Ramp", out alg2, out profile2);
-			int id = AlignmentCls.SaveRamp(Filled(new RampVM { Name = "Align Ramp 1", MainlineId = main.Id, MainlineAlgId = alg, RampId = ramp.Id, RampProfileId = profile2, MaxGradeBreakforMainlineandRamp = 4 }));
+			int id = AlignmentCls.SaveRamp(TestSession.Filled(new RampVM { Name = "Align Ramp 1", MainlineId = main.Id, MainlineAlgId = alg, RampId = ramp.Id, RampProfileId = profile2, MaxGradeBreakforMainlineandRamp = 4 }));
 			Assert.Contains(AlignmentCls.GetRampList(), x => x.ID == id && x.Name == "Align Ramp 1");
 			Assert.Contains(id, AlignmentCls.GetRampIdList());
 			var r = AlignmentCls.GetRamp(id);
 			Assert.Equal(new[] { "Align Ramp Main", "Align Ramp Main", "Align Ramp", "Align Ramp PGL" }, new[] { r.MainlineName, r.MainlineAlgName, r.RampName, r.RampProfileName });
 			Assert.Equal(id, AlignmentCls.GetRampDetaillist(PublicFunction.DefaultProjectId).Single(x => x.Name == "Align Ramp 1").ID);
-			int point = AlignmentCls.SaveRampPoint(Filled(new RampPointVM { RampId = id, MainlineStation = "10+00" }));
+			int point = AlignmentCls.SaveRampPoint(TestSession.Filled(new RampPointVM { RampId = id, MainlineStation = "10+00" }));
 			Assert.Equal(4, AlignmentCls.GetRampPointList(id).Single().PCriteria);
 			Assert.Equal("10+00", AlignmentCls.GetRampPoint(point).MainlineStation);
 			AlignmentCls.RemoveRampPoint(point);
 			Assert.Null(AlignmentCls.GetRampPoint(point));
-			AlignmentCls.SaveRampPoint(Filled(new RampPointVM { RampId = id }));
+			AlignmentCls.SaveRampPoint(TestSession.Filled(new RampPointVM { RampId = id }));
 			AlignmentCls.RemoveRamp(id);
 			Assert.Null(AlignmentCls.GetRamp(id));
 			Assert.Empty(AlignmentCls.GetRampPointList(id));
@@ -118,13 +110,13 @@ namespace GALBERIX.Tests
 			int alg, profile, alg2, profile2;
 			var over = Road("Align Over", out alg, out profile);
 			var under = Road("Align Under", out alg2, out profile2);
-			int id = AlignmentCls.SaveInterchange(Filled(new InterchangeVM { Name = "Align Bridge", OverRoadId = over.Id, OverRoadAlignmentId = alg, UnderRoadId = under.Id, MinClearance = 16.5 }));
+			int id = AlignmentCls.SaveInterchange(TestSession.Filled(new InterchangeVM { Name = "Align Bridge", OverRoadId = over.Id, OverRoadAlignmentId = alg, UnderRoadId = under.Id, MinClearance = 16.5 }));
 			Assert.Contains(AlignmentCls.GetInterchangeList(), x => x.ID == id);
 			var i = AlignmentCls.GetInterchange(id);
 			Assert.Equal(new[] { "Align Over", "Align Over", "Align Under", "" }, new[] { i.OverRoadName, i.OverRoadAlignmentName, i.UnderRoadName, i.UnderRoadAlignmentName });
 			Assert.Equal(id, AlignmentCls.GetInterchangeDetaillist(PublicFunction.DefaultProjectId).Single(x => x.Name == "Align Bridge").ID);
-			AlignmentCls.SaveCriticalPoint(Filled(new CriticalPointVM { InterchangeId = id, Name = "B", MeetCriteria = true }));
-			AlignmentCls.SaveCriticalPoint(Filled(new CriticalPointVM { InterchangeId = id, Name = "A", MeetCriteria = false }));
+			AlignmentCls.SaveCriticalPoint(TestSession.Filled(new CriticalPointVM { InterchangeId = id, Name = "B", MeetCriteria = true }));
+			AlignmentCls.SaveCriticalPoint(TestSession.Filled(new CriticalPointVM { InterchangeId = id, Name = "A", MeetCriteria = false }));
 			Assert.Equal(new[] { "A", "B" }, AlignmentCls.GetCriticalPointList(id).Select(x => x.Name));
 			Assert.Equal(16.5, AlignmentCls.GetCriticalPointforSummaryList(id)[0].Standard);
 			Assert.Equal(2, AlignmentCls.GetAllCriticalPointforSummaryList().Count(x => x.InterchangeId == id));

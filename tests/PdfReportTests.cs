@@ -15,20 +15,12 @@ namespace GALBERIX.Tests
 			return Path.Combine(Dir, name + ".pdf");
 		}
 
-		/// <summary>Gives the record's unset text fields a value, as the forms do; the tables require most of them.</summary>
-		static T Filled<T>(T vm)
-		{
-			foreach (var p in typeof(T).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(vm) == null))
-				p.SetValue(vm, "-");
-			return vm;
-		}
-
 		/// <summary>A roadway of the signed-in project on its own alignment, with one profile.</summary>
 		static int Road(string name, out int alg, out int profile)
 		{
 			TestSession.SignIn();
 			alg = AlignmentCls.SaveAlignment(new AlignmentVM { AlignmentName = name, AlignmentMethod = 2, Purpose = 3, ProjectId = PublicFunction.DefaultProjectId });
-			var p = Filled(new TblProfileInAlignment { AlignmentId = alg, Name = name + " PGL" });
+			var p = TestSession.Filled(new TblProfileInAlignment { AlignmentId = alg, Name = name + " PGL" });
 			AlignmentCls.db.TblProfileInAlignments.InsertOnSubmit(p);
 			AlignmentCls.db.SubmitChanges();
 			profile = p.Id;
@@ -49,8 +41,8 @@ namespace GALBERIX.Tests
 		{
 			int overAlg, overProfile, underAlg, underProfile;
 			int over = Road(name + " Over", out overAlg, out overProfile), under = Road(name + " Under", out underAlg, out underProfile);
-			int id = AlignmentCls.SaveInterchange(Filled(new InterchangeVM { Name = name, Type = "Diamond", BridgeId = name + "-BR", OverRoadId = over, OverRoadAlignmentId = overAlg, UnderRoadId = under, UnderRoadAlignmentId = underAlg, MinClearance = 16.5, DeckDepth = 0.75 }));
-			AlignmentCls.SaveCriticalPoint(Filled(new CriticalPointVM { InterchangeId = id, Name = name + " CP", IsAtBentLocation = 2, OverRoadStation = "12+34.00", UnderRoadStation = "56+78.00", VerticalClearance = 15.25, MeetCriteria = false }));
+			int id = AlignmentCls.SaveInterchange(TestSession.Filled(new InterchangeVM { Name = name, Type = "Diamond", BridgeId = name + "-BR", OverRoadId = over, OverRoadAlignmentId = overAlg, UnderRoadId = under, UnderRoadAlignmentId = underAlg, MinClearance = 16.5, DeckDepth = 0.75 }));
+			AlignmentCls.SaveCriticalPoint(TestSession.Filled(new CriticalPointVM { InterchangeId = id, Name = name + " CP", IsAtBentLocation = 2, OverRoadStation = "12+34.00", UnderRoadStation = "56+78.00", VerticalClearance = 15.25, MeetCriteria = false }));
 			return id;
 		}
 
@@ -79,9 +71,9 @@ namespace GALBERIX.Tests
 			int mainAlg, mainProfile, rampAlg, rampProfile;
 			int main = Road("PDF Ramp Main", out mainAlg, out mainProfile), rampRoad = Road("PDF Ramp Road", out rampAlg, out rampProfile);
 			BackupFileCls.SaveBackupPath(new BackupPathVM { projectId = PublicFunction.DefaultProjectId, BackupPath = Dir, WorkingFolder = Dir });
-			int ramp = AlignmentCls.SaveRamp(Filled(new RampVM { Name = "PDF Ramp 1", RampType = "Exit", IsCoplaner = true, MainlineId = main, MainlineAlgId = mainAlg, MainlineProfileId = mainProfile, RampId = rampRoad, RampAlgId = rampAlg, RampProfileId = rampProfile, MaxXSBreakforShoulderandLane = 8, MaxGradeBreakforMainlineandRamp = 4.5 }));
-			AlignmentCls.SaveRampPoint(Filled(new RampPointVM { RampId = ramp, Location = "2", MainlineStation = "20+00.00", MainlineXS = 2.5, RampStation = "1+50.00", RampXS = -3.25, XSBreakMG = 5.75, MeetCriteria = true }));
-			AlignmentCls.SaveRampPoint(Filled(new RampPointVM { RampId = ramp, IsForGradeBreakPoint = true, MainlineStation = "21+00.00", MainlineEle = 101.5, P3RSta = "2+50.00", P3REle = 99.75, P3EleFromMainline = 100.25, P4RSta = "2+60.00", P4REle = 98.5, P4EleFromMainline = 99, ProfileBreak = 6, MeetCriteria = false }));
+			int ramp = AlignmentCls.SaveRamp(TestSession.Filled(new RampVM { Name = "PDF Ramp 1", RampType = "Exit", IsCoplaner = true, MainlineId = main, MainlineAlgId = mainAlg, MainlineProfileId = mainProfile, RampId = rampRoad, RampAlgId = rampAlg, RampProfileId = rampProfile, MaxXSBreakforShoulderandLane = 8, MaxGradeBreakforMainlineandRamp = 4.5 }));
+			AlignmentCls.SaveRampPoint(TestSession.Filled(new RampPointVM { RampId = ramp, Location = "2", MainlineStation = "20+00.00", MainlineXS = 2.5, RampStation = "1+50.00", RampXS = -3.25, XSBreakMG = 5.75, MeetCriteria = true }));
+			AlignmentCls.SaveRampPoint(TestSession.Filled(new RampPointVM { RampId = ramp, IsForGradeBreakPoint = true, MainlineStation = "21+00.00", MainlineEle = 101.5, P3RSta = "2+50.00", P3REle = 99.75, P3EleFromMainline = 100.25, P4RSta = "2+60.00", P4REle = 98.5, P4EleFromMainline = 99, ProfileBreak = 6, MeetCriteria = false }));
 			PDFPrinter.PrintSingleRampCalculation(new List<int> { ramp }, "PDF");
 			AssertPrinted(Pdf("PDF Ramp Check Calculation"), "PDF Ramp 1", "Exit", "Coplaner", "8.00 %", "4.50 %", "PDF Ramp Main", "Cross Slope Break Check", "Shoulder", "20+00.00", "-3.25", "5.75", "Profile Grade Break Check", "P3", "P4", "21+00.00", "101.50", "2+60.00", "99.75");
 		}
@@ -140,7 +132,7 @@ namespace GALBERIX.Tests
 		{
 			int alg, profile;
 			int road = Road("PDF HSSD Road", out alg, out profile);
-			AlignmentCls.SaveHSSD(Filled(new HSSDVM { RoadwayId = road, AlignmentId = alg, ProfileId = profile, Obstruction = "Retaining wall", CurveID = "C-9", CurveRadius = 850, DesignSpeed = 55, HSOProvided = 18.5, HSORequired = 21.25, Meet = false, Note = "Widen shoulder" }));
+			AlignmentCls.SaveHSSD(TestSession.Filled(new HSSDVM { RoadwayId = road, AlignmentId = alg, ProfileId = profile, Obstruction = "Retaining wall", CurveID = "C-9", CurveRadius = 850, DesignSpeed = 55, HSOProvided = 18.5, HSORequired = 21.25, Meet = false, Note = "Widen shoulder" }));
 			string path = Pdf("hssd");
 			PDFPrinter.PrintHSSD(AlignmentCls.GetHSSDListforPrint(), path);
 			AssertPrinted(path, "PDF HSSD Road", "Retaining wall", "PDF HSSD Road PGL", "C-9", "850.00", "55", "18.50", "21.25", "NO", "Widen shoulder");
@@ -151,7 +143,7 @@ namespace GALBERIX.Tests
 		{
 			int majorAlg, majorProfile, minorAlg, minorProfile;
 			int major = Road("PDF ISD Major", out majorAlg, out majorProfile), minor = Road("PDF ISD Minor", out minorAlg, out minorProfile);
-			AlignmentCls.SaveISD(Filled(new ISDVM { Name = "PDF ISD 1", TypeId = 1, DesignVehicleType = 1, LTMajorDesignSpeed = 45, RTMajorDesignSpeed = 50, MinorDesignSpeed = 30, MajorRoadId = major, MajorRoadAlignmentId = majorAlg, MajorRoadProfileId = majorProfile, MinorRoadId = minor, MinorRoadAlignmentId = minorAlg, MinorRoadProfileId = minorProfile, PASta = "30+10.00", ckCase1 = true, ISDRequiredLT = 500, ISDProvidedLT = 455.5, MeetLT = false }));
+			AlignmentCls.SaveISD(TestSession.Filled(new ISDVM { Name = "PDF ISD 1", TypeId = 1, DesignVehicleType = 1, LTMajorDesignSpeed = 45, RTMajorDesignSpeed = 50, MinorDesignSpeed = 30, MajorRoadId = major, MajorRoadAlignmentId = majorAlg, MajorRoadProfileId = majorProfile, MinorRoadId = minor, MinorRoadAlignmentId = minorAlg, MinorRoadProfileId = minorProfile, PASta = "30+10.00", ckCase1 = true, ISDRequiredLT = 500, ISDProvidedLT = 455.5, MeetLT = false }));
 			string path = Pdf("isd");
 			PDFPrinter.PrintISD(AlignmentCls.GetISDListforPrint(), path);
 			AssertPrinted(path, "PDF ISD 1", "Stop Control on Minor Road", "45 mph", "50 mph", "30 mph", "30+10.00", "500.00", "455.50");
@@ -174,7 +166,7 @@ namespace GALBERIX.Tests
 		{
 			int alg, profile;
 			int road = Road("PDF TieIn Road", out alg, out profile);
-			AlignmentCls.SaveTieIn(Filled(new TieInVM { RoadwayId = road, AlignmentId = alg, DesignSpeed = 40, LaneWidth = 11, NumberofLane = 2, Station = "5+00.00", ProposedTieInSlope = -2, CalTransitionLength = 96.75, FinalTransitionLength = 100, TransitionStation = "6+00.00" }));
+			AlignmentCls.SaveTieIn(TestSession.Filled(new TieInVM { RoadwayId = road, AlignmentId = alg, DesignSpeed = 40, LaneWidth = 11, NumberofLane = 2, Station = "5+00.00", ProposedTieInSlope = -2, CalTransitionLength = 96.75, FinalTransitionLength = 100, TransitionStation = "6+00.00" }));
 			string path = Pdf("tiein");
 			PDFPrinter.PrintTieIn(AlignmentCls.GetTieInListforPrint(), path);
 			AssertPrinted(path, "PDF TieIn Road", "40", "11", "5+00.00", "-2.00", "96.75", "100.00", "6+00.00");
@@ -195,7 +187,7 @@ namespace GALBERIX.Tests
 		{
 			int alg, profile;
 			int road = Road("PDF Undercrossing Road", out alg, out profile);
-			AlignmentCls.SaveSSDCrossing(Filled(new SSDCrossingVM { RoadwayId = road, AlignmentId = alg, ProfileId = profile, CrossingType = 1, DesignVehicleType = 2, DesignSpeed = 65, VerticalClearance = 16.75, Station = "88+00.00", EntranceGrade = 3, ExitGrade = -1.5, VCLength = 800, IsMeet = false }));
+			AlignmentCls.SaveSSDCrossing(TestSession.Filled(new SSDCrossingVM { RoadwayId = road, AlignmentId = alg, ProfileId = profile, CrossingType = 1, DesignVehicleType = 2, DesignSpeed = 65, VerticalClearance = 16.75, Station = "88+00.00", EntranceGrade = 3, ExitGrade = -1.5, VCLength = 800, IsMeet = false }));
 			string path = Pdf("undercrossing");
 			PDFPrinter.PrintUndercrossing(AlignmentCls.GetSSDCrossingListforPrint(), path);
 			AssertPrinted(path, "PDF Undercrossing Road", "Railroad", "Combination Truck", "16.75", "65", "88+00.00", "-1.5", "800", "NO");
@@ -207,8 +199,8 @@ namespace GALBERIX.Tests
 			int alg, profile;
 			int road = Road("PDF Criteria Road", out alg, out profile);
 			int criterion = TypicalSectionCls.SaveCriteria(new CriteriaVM { Name = "PDF Lane Width", CompanyID = PublicFunction.CompanyId, Description = "Lane width", LegendPath = "" });
-			int standard = TypicalSectionCls.SaveCriteriaValue(Filled(new CriteriaValueVM { CriteriaID = criterion, CriteriaValue = "12 ft" }));
-			TypicalSectionCls.SaveCriteriaInRoadway(Filled(new CriteriaInRoadwayVM { RoadwayId = road, CriteriaId = criterion, CriteriaItemId = standard, Location = "Sta 3+00", CurrentValue = "11 ft", MeetCriteria = false, IniComments = "Narrow bridge", IniDate = System.DateTime.Today, QCDate = System.DateTime.Today, QADate = System.DateTime.Today }));
+			int standard = TypicalSectionCls.SaveCriteriaValue(TestSession.Filled(new CriteriaValueVM { CriteriaID = criterion, CriteriaValue = "12 ft" }));
+			TypicalSectionCls.SaveCriteriaInRoadway(TestSession.Filled(new CriteriaInRoadwayVM { RoadwayId = road, CriteriaId = criterion, CriteriaItemId = standard, Location = "Sta 3+00", CurrentValue = "11 ft", MeetCriteria = false, IniComments = "Narrow bridge", IniDate = System.DateTime.Today, QCDate = System.DateTime.Today, QADate = System.DateTime.Today }));
 			string path = Pdf("criteria");
 			PDFPrinter.PrintCriteria(TypicalSectionCls.GetCriteriaInEntireRoadwayforPrint(), path);
 			AssertPrinted(path, "Roadway Criteria Checklist", "PDF Criteria Road", "Sta 3+00", "PDF Lane Width", "12 ft", "11 ft", "Narrow bridge");

@@ -1,5 +1,6 @@
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace GALBERIX.Tests
@@ -19,6 +20,14 @@ namespace GALBERIX.Tests
 			AdminManagementCls.RegisterCompanyAndAdmin(new CompanyofUserVM { Name = "Road Co", MainPhone = "555 0100" }, new UserVM { UserName = User, Password = Password, FirstName = "Ann", LastName = "Lee" });
 			AdminManagementCls.db.TblProjects.InsertOnSubmit(new TblProject { CompanyId = AdminManagementCls.GetCompanyidByUserName(User), ProjectName = Project });
 			AdminManagementCls.db.SubmitChanges();
+		}
+
+		/// <summary>Gives the record's unset text fields a value, as the forms do; the tables require most of them.</summary>
+		public static T Filled<T>(T vm)
+		{
+			foreach (var p in typeof(T).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(vm) == null))
+				p.SetValue(vm, "x");
+			return vm;
 		}
 
 		public static void SignIn()
