@@ -291,14 +291,21 @@ namespace GALBERIX
             ApplicationClass app = AutocadFunction.USTN;
             ShapeElement shape = app.CreateShapeElement1(null, ref points);
             shape.Transparency = transparency;
-            app.ActiveModelReference.AddElement(shape);
+            AddToGroup(shape, groupName);
+        }
+
+        /// <summary>Adds the element to the design and to the named group, made when missing.</summary>
+        internal static void AddToGroup(Element element, string groupName)
+        {
+            ApplicationClass app = AutocadFunction.USTN;
+            app.ActiveModelReference.AddElement(element);
             NamedGroupElement group = app.ActiveModelReference.GetNamedGroup(groupName);
             if (group == null)
             {
                 group = app.CreateNamedGroupElement(groupName);
                 app.ActiveModelReference.AddElement(group);
             }
-            group.Members.Add(shape);
+            group.Members.Add(element);
         }
 
         /// <summary>Deletes the named group and the elements in it; nothing happens when there is no such group.</summary>

@@ -56,15 +56,7 @@ namespace GALBERIX
         private void DrawLine(MicroStationDGN.Point3d p1, MicroStationDGN.Point3d p2, string GroupName)
         {
             MicroStationDGN.Point3d[] points = { p1, p2 };
-            MicroStationDGN.LineElement line = AutocadFunction.USTN.CreateLineElement1(null, ref points);
-            AutocadFunction.USTN.ActiveModelReference.AddElement(line);
-            MicroStationDGN.NamedGroupElement group = AutocadFunction.USTN.ActiveModelReference.GetNamedGroup(GroupName);
-            if (group == null)
-            {
-                group = AutocadFunction.USTN.CreateNamedGroupElement(GroupName);
-                AutocadFunction.USTN.ActiveModelReference.AddElement(group);
-            }
-            group.Members.Add(line);
+            PublicFunction.AddToGroup(AutocadFunction.USTN.CreateLineElement1(null, ref points), GroupName);
         }
 
         private void Test5()
