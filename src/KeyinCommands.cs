@@ -56,28 +56,42 @@ namespace GALBERIX
 		}
 
 		/// <summary>Opens the intersection sight distance screen.</summary>
-		public static void OpenISD(string unparsed)
+		public static bool OpenISD(string unparsed)
 		{
+			if (!SignedIn())
+				return false;
 			using (var form = new frmNewInterchangeSSD())
 				form.ShowDialog();
+			return true;
 		}
 
 		/// <summary>Opens the curb ramp manager on the signed-in project's ramps.</summary>
-		public static void OpenCurbRampSummary(string unparsed)
+		public static bool OpenCurbRampSummary(string unparsed)
 		{
+			if (!SignedIn())
+				return false;
 			using (var form = new frmCurbRampSummary())
 				form.ShowDialog();
+			return true;
 		}
 
 		/// <summary>"ramp name": opens the elevation auto-run screen for that ramp of the signed-in project.</summary>
 		public static bool OpenCurbRampAutoRun(string unparsed)
 		{
+			if (!SignedIn())
+				return false;
 			CurbRampVM ramp = CurbRampCls.GetCurbRampList(PublicFunction.DefaultProject).FirstOrDefault(x => x.Name.Trim() == (unparsed ?? "").Trim());
 			if (ramp == null)
 				return Refuse("The project has no curb ramp " + unparsed + ".");
 			using (var form = new frmCurbRampAutoRun(ramp.ID))
 				form.ShowDialog();
 			return true;
+		}
+
+		/// <summary>The screens open only for a session that SIGNIN set, licence checked, in this run.</summary>
+		static bool SignedIn()
+		{
+			return PublicFunction.CompanyId != 0 && PublicFunction.UserID != 0 || Refuse("Sign in first: SIGNIN user password project");
 		}
 
 		static bool SignOut(string message)

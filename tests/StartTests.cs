@@ -23,6 +23,7 @@ namespace GALBERIX.Tests
 			{
 				Assert.False(KeyinCommands.SignIn(TestSession.User + " " + TestSession.Password + " " + TestSession.Project));
 				Assert.Equal(0, PublicFunction.CompanyId);
+				Assert.False(KeyinCommands.OpenCurbRampSummary(""));
 			}
 			finally
 			{
