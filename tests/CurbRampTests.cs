@@ -13,7 +13,7 @@ namespace GALBERIX.Tests
 			int ramp = CurbRampCls.SaveCurbRamp(new CurbRampVM { Name = name, ProjectId = PublicFunction.DefaultProjectId });
 			p1 = CurbRampCls.SaveCurbRampPoint(new CurbRampPointVM { CurbRampId = ramp, Name = "P1", Index = 1, PX = 0, PY = 0, PZ = 100, ReferencePoint = "None", AlignmentId = 0 });
 			p2 = CurbRampCls.SaveCurbRampPoint(new CurbRampPointVM { CurbRampId = ramp, Name = "P2", Index = 2, PX = 3, PY = 4, PZ = 100.5, ReferencePoint = "P1" });
-			p3 = CurbRampCls.SaveCurbRampPoint(new CurbRampPointVM { CurbRampId = ramp, Name = "P3", Index = 3, PX = 6, PY = 8, PZ = 0, ReferencePoint = "None" });
+			p3 = CurbRampCls.SaveCurbRampPoint(new CurbRampPointVM { CurbRampId = ramp, Name = "P3", Index = 3, PX = 6, PY = 8, PZ = 0, ReferencePoint = "P2" });
 			return ramp;
 		}
 
@@ -31,7 +31,7 @@ namespace GALBERIX.Tests
 			CurbRampCls.UpdateReferenceID(ramp);
 			CurbRampCls.UpdateCurbRampPointName(p3, "P9");
 			CurbRampCls.UpdateCurbRampPointElevation(p3, 99.5);
-			Assert.Equal(p1, CurbRampCls.GetCurbRampPointsList(ramp)[1].ReferencePointId);
+			Assert.Equal(new int?[] { p1, p2 }, CurbRampCls.GetCurbRampPointsList(ramp).Skip(1).Select(p => p.ReferencePointId));
 			Assert.Equal("P1", CurbRampCls.GetCurbRampPoint(p2).ReferencePoint);
 			Assert.Equal(new[] { "P1", "P2", "P9" }, CurbRampCls.GetPointsNameList(ramp));
 			Assert.Equal(p3, CurbRampCls.GetPointIdByName("p9", ramp));
@@ -86,8 +86,10 @@ namespace GALBERIX.Tests
 			Assert.False(CurbRampTemplateCls.CurbRampTempleteInUse(t));
 			int a = CurbRampTemplateCls.SaveCurbRampTemplatePoint(new PointsInCurbRampTemplateVM { TemplateId = t, Name = "T1", Index = 1, ReferencePoint = "None" });
 			int b = CurbRampTemplateCls.SaveCurbRampTemplatePoint(new PointsInCurbRampTemplateVM { TemplateId = t, Name = "T2", Index = 2, ReferencePoint = "T1" });
+			int c = CurbRampTemplateCls.SaveCurbRampTemplatePoint(new PointsInCurbRampTemplateVM { TemplateId = t, Name = "T3", Index = 3, ReferencePoint = "T2" });
 			CurbRampTemplateCls.UpdateReferenceID(t);
 			Assert.Equal(a, CurbRampTemplateCls.GetCurbRampPoint(b).ReferencePointId);
+			Assert.Equal(b, CurbRampTemplateCls.GetCurbRampPoint(c).ReferencePointId);
 			CurbRampTemplateCls.SaveCurbRampTemplateStandard(new CurbRampStandardCheckVM { TemplateOrCurbRampID = t, FirstPointId = a, SecondPointId = b, StandardType = 1 });
 			Assert.Equal("T2", CurbRampTemplateCls.GetCurbRampStandardsList(t).Single().SecondPointName);
 			var line = new IsometricLineVM { CurbRampId = t, FirstPointId = a, SecondPointId = b };

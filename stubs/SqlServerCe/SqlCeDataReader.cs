@@ -19,14 +19,21 @@ namespace System.Data.SqlServerCe
 		public override object this[int ordinal] => GetValue(ordinal);
 		public override object this[string name] => GetValue(GetOrdinal(name));
 		public override void Close() { inner.Close(); }
-		public override DataTable GetSchemaTable() { return inner.GetSchemaTable(); }
+		public override DataTable GetSchemaTable()
+		{
+			DataTable schema = inner.GetSchemaTable();
+			foreach (DataRow column in schema.Rows)
+				column["DataType"] = GetFieldType((int)column["ColumnOrdinal"]);
+			return schema;
+		}
 		public override bool NextResult() { return inner.NextResult(); }
 		public override bool Read() { return inner.Read(); }
 		public override IEnumerator GetEnumerator() { return new DbEnumerator(this); }
 		public override string GetName(int ordinal) { return inner.GetName(ordinal); }
 		public override int GetOrdinal(string name) { return inner.GetOrdinal(name); }
 		public override string GetDataTypeName(int ordinal) { return inner.GetDataTypeName(ordinal); }
-		public override Type GetFieldType(int ordinal) { return inner.GetFieldType(ordinal); }
+		// SQLite reads INTEGER as Int64; the stand-in declares INTEGER only for the mapping's Int identity keys.
+		public override Type GetFieldType(int ordinal) { return inner.GetDataTypeName(ordinal) == "INTEGER" ? typeof(int) : inner.GetFieldType(ordinal); }
 		public override bool IsDBNull(int ordinal) { return inner.IsDBNull(ordinal); }
 		public override object GetValue(int ordinal) { return inner.GetValue(ordinal); }
 		public override int GetValues(object[] values) { return inner.GetValues(values); }
