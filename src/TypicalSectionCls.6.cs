@@ -111,7 +111,7 @@ namespace GALBERIX
         static public List<int> GetCriteriaInCheckListID(int checklist)
         {
             List<int> CPList = (from cc in db.TblCriteriaInCheckLists where cc.ChecklistId == checklist
-                        select cc.Id).ToList(); 
+                        select cc.CriteriaId).ToList(); 
             return CPList;
         }
         static public List<CriteriaVM> GetCriteriaInChecklistList(string checklistname)

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 
@@ -110,7 +109,7 @@ namespace GALBERIX.Tests
 			Assert.Equal(link, TypicalSectionCls.GetCriteriaInChecklistList(list).Single().ID);
 			Assert.Single(TypicalSectionCls.GetCriteriaInChecklistList("TS Rural List", "Sight"));
 			int roadway = NewRoadway("TS Checklist Road");
-			TypicalSectionCls.CopyCriteriafromgroup(new List<int> { criterion }, roadway);
+			TypicalSectionCls.CopyCriteriafromgroup(TypicalSectionCls.GetCriteriaInCheckListID(list), roadway);
 			Assert.Equal("TS Checklist Sight Distance", TypicalSectionCls.GetCriteriaInRoadwayList(roadway).Single().CriteriaName);
 			TypicalSectionCls.RemoveRoadway(roadway);
 			TypicalSectionCls.RemoveCriteriaInChecklist(link);
