@@ -219,9 +219,9 @@ namespace GALBERIX
             tt3.BackgroundColor = new BaseColor(240, 240, 240);
             table3.AddCell(tt3);
             // Stations are laid out in two side-by-side halves of n2 rows. Entry i goes on the
-            // left and entry i + 18 on the right, so at most 36 entries appear.
+            // left and entry i + n2 on the right: 18 rows below 36 entries, Count / 2 + 1 from 36 up.
             int n = XSList.Count;
-            int n2 = 18;
+            int n2 = n < 36 ? 18 : (n / 2) + 1;
             for (int i = 0; i < n2; ++i)
             {
                 // A row is only emitted while the left half has an entry. For example, n = 25

@@ -295,9 +295,9 @@ namespace GALBERIX
                             table1.AddCell(fullCell1);
 
                             int XSCount = ssData.XSList.Count;
-                            // 18 rows on two sides give room for 36 stations: item i on the left
-                            // and item i + 18 on the right.
-                            int Rows = 18;
+                            // Item i goes on the left and item i + Rows on the right: 18 rows below 36
+                            // stations, Count / 2 + 1 rows from 36 up, as in the medium layout.
+                            int Rows = (ssData.XSList.Count < 36) ? 18 : (ssData.XSList.Count/2)+1;
                             for (int i = 0; i < Rows; i++)
                             {
                                 // Skipping the whole row, rather than adding blanks, keeps the

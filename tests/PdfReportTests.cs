@@ -78,8 +78,8 @@ namespace GALBERIX.Tests
 			AssertPrinted(Pdf("PDF Ramp Check Calculation"), "PDF Ramp 1", "Exit", "Coplaner", "8.00 %", "4.50 %", "PDF Ramp Main", "Cross Slope Break Check", "Shoulder", "20+00.00", "-3.25", "5.75", "Profile Grade Break Check", "P3", "P4", "21+00.00", "101.50", "2+60.00", "99.75");
 		}
 
-		/// <summary>An alignment's superelevation data as the calculation screen saves it, with curves+1 columns (the first holds the labels).</summary>
-		static SuperelevationPrintDataVM Superelevation(string name, int curves)
+		/// <summary>An alignment's superelevation data as the calculation screen saves it, with curves+1 columns (the first holds the labels), and station records every 25 ft from 10+25.00.</summary>
+		static SuperelevationPrintDataVM Superelevation(string name, int curves, int stations = 3)
 		{
 			TestSession.SignIn();
 			int alg = AlignmentCls.SaveAlignment(new AlignmentVM { AlignmentName = name, AlignmentMethod = 2, Purpose = 1, ProjectId = PublicFunction.DefaultProjectId });
@@ -90,7 +90,7 @@ namespace GALBERIX.Tests
 					f.SetValue(columns[c], c == 0 ? f.Name : f.Name.Substring(0, 2) + c);
 			GeometryTableSettingCls.SaveSuperelevationData(columns, alg);
 			GeometryTableSettingCls.SaveSuperelevationParameter(new SuperelevationParameterVM { AlignmentID = alg, BS = "10+00.00", ES = "See note", Maxe = 6, Ratio = 0.67, RotationDirection = 2 });
-			GeometryTableSettingCls.SaveSuperelevationRecord(Enumerable.Range(1, 3).Select(i => new SuperelevationRecordVM { AlignmentID = alg, Index = i, Station = 1000 + 25 * i, LXS = -2 - i, RXS = 2 + i }).ToList());
+			GeometryTableSettingCls.SaveSuperelevationRecord(Enumerable.Range(1, stations).Select(i => new SuperelevationRecordVM { AlignmentID = alg, Index = i, Station = 1000 + 25 * i, LXS = -2 - i, RXS = 2 + i }).ToList());
 			var cal = GeometryTableSettingCls.GetSuperelevationCalDetails(alg);
 			var callist = new string[fields.Length, cal.Count];
 			for (int r = 0; r < fields.Length; r++)
@@ -102,10 +102,10 @@ namespace GALBERIX.Tests
 		[Fact]
 		public void SuperelevationDocumentInItsThreeWidths()
 		{
-			var data = new List<SuperelevationPrintDataVM> { Superelevation("PDF SE Narrow", 3), Superelevation("PDF SE Medium", 8), Superelevation("PDF SE Wide", 14) };
+			var data = new List<SuperelevationPrintDataVM> { Superelevation("PDF SE Narrow", 3, 40), Superelevation("PDF SE Medium", 8), Superelevation("PDF SE Wide", 14) };
 			string path = Pdf("superelevation");
 			PDFPrinter.PrintSuperelevation(data, path, true);
-			AssertPrinted(path, "PDF SE Narrow", "PDF SE Medium", "PDF SE Wide", "6 %", "0.67 %", "Inside Edge", "TotoalRunoffLength", "Ra3", "Ra8", "Ra14", "In1", "Superevation Table", "10+75.00", "-5", "Page 2 of 2");
+			AssertPrinted(path, "PDF SE Narrow", "PDF SE Medium", "PDF SE Wide", "6 %", "0.67 %", "Inside Edge", "TotoalRunoffLength", "Ra3", "Ra8", "Ra14", "In1", "Superevation Table", "10+75.00", "-5", "19+25.00", "20+00.00", "Page 2 of 2");
 		}
 
 		[Fact]
@@ -115,7 +115,7 @@ namespace GALBERIX.Tests
 			var doc = new iTextSharp.text.Document(iTextSharp.text.PageSize.A4, 36, 36, 36, 36);
 			var writer = iTextSharp.text.pdf.PdfWriter.GetInstance(doc, new FileStream(path, FileMode.Create));
 			doc.Open();
-			var narrow = Superelevation("PDF SE Less5", 2);
+			var narrow = Superelevation("PDF SE Less5", 2, 40);
 			PDFPrinter.PrintforSuperelevationCalculationLess5(doc, writer, narrow.callist, narrow.SP, narrow.XSList, path, false);
 			var medium = Superelevation("PDF SE Less10", 7);
 			doc.NewPage();
@@ -124,7 +124,7 @@ namespace GALBERIX.Tests
 			doc.NewPage();
 			PDFPrinter.PrintforSuperelevationCalculationLess15(doc, writer, wide.callist, wide.SP, wide.XSList, path, false);
 			doc.Close();
-			AssertPrinted(path, "PDF SE Less5", "See note", "PDF SE Less10", "PDF SE Less15", "Ra2", "Ra7", "Ra12", "10+25.00");
+			AssertPrinted(path, "PDF SE Less5", "See note", "PDF SE Less10", "PDF SE Less15", "Ra2", "Ra7", "Ra12", "10+25.00", "19+25.00", "20+00.00");
 		}
 
 		[Fact]
