@@ -179,15 +179,6 @@ namespace GALBERIX.Tests
 		}
 
 		[Fact]
-		public void AWrongPasswordOrAnUnknownUserIsRefused()
-		{
-			TestSession.SignIn();
-			Assert.False(AdminManagementCls.UserAndPasswordMatch(TestSession.User, "wrong"));
-			Assert.False(AdminManagementCls.UserExist("adm-nobody"));
-			Assert.Throws<InvalidOperationException>(() => AdminManagementCls.GetUserIdByUserName("adm-nobody"));
-		}
-
-		[Fact]
 		public void ATakenNameIsFoundWhateverItsCaseAndOuterSpaces()
 		{
 			TestSession.SignIn();

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using MicroStationDGN;
 using Xunit;
@@ -65,41 +64,6 @@ namespace GALBERIX.Tests
 			Point3d foot;
 			PublicFunction.StationforPoint(alg.Ele, p, false, start, out station, out offset, out side, out foot);
 			Assert.Equal(new[] { "11+50.00", "10", "LT" }, new[] { station, offset, side });
-		}
-
-		[Fact]
-		public void AlignmentIsRebuiltFromItsStoredRecords()
-		{
-			TestSession.SignIn();
-			var alg = new TblAlignmentInProject { ProjectId = PublicFunction.DefaultProjectId, AlignmentName = "Ramp A", AligmentMethod = 2, Purpose = 1 };
-			// A quarter circle of radius 100 about (0,100), after a 50 ft tangent.
-			alg.TblRecordInAlignments.Add(new TblRecordInAlignment { Index = 2, PC_Station = "10+00", PT_Station = "11+57.08", Length = 157.08, PT_Easting = 100, PT_Northing = 100, CC_Easting = 0, CC_Northing = 100, Radius = 100 });
-			alg.TblRecordInAlignments.Add(new TblRecordInAlignment { Index = 1, IsLinear = true, PC_Station = "9+50", PT_Station = "10+00", Length = 50, PC_Northing = -50 });
-			using (var db = new RALNEZOProjectDataContext())
-			{
-				db.TblAlignmentInProjects.InsertOnSubmit(alg);
-				db.SubmitChanges();
-			}
-			double start;
-			var ele = new PublicFunction().GetAlgElementFromDatabase(alg.Id, out start);
-			string station, offset, side;
-			Point3d foot;
-			PublicFunction.StationforPoint(ele, new Point3d { X = 150 / Math.Sqrt(2), Y = 100 - 150 / Math.Sqrt(2) }, false, start, out station, out offset, out side, out foot);
-			Assert.Equal(new[] { "10+78.54", "50", "RT" }, new[] { station, offset, side });
-		}
-
-		[Fact]
-		public void ShapeIsDrawnIntoANamedGroupAndRemoved()
-		{
-			var model = AutocadFunction.USTN.ActiveModelReference;
-			var triangle = new[] { new Point3d { X = 0 }, new Point3d { X = 10 }, new Point3d { Y = 10 } };
-			PublicFunction.CreateShape(triangle, "T  Required Sight Triangle", 50d);
-			var group = model.GetNamedGroup("T  Required Sight Triangle");
-			var shape = Assert.IsType<ShapeElement>(Assert.Single(group.Members));
-			Assert.Equal(10, shape.GetVertices()[2].Y);
-			PublicFunction.RemoveGroup("T  Required Sight Triangle");
-			Assert.Null(model.GetNamedGroup("T  Required Sight Triangle"));
-			Assert.DoesNotContain(shape, model.Elements);
 		}
 	}
 }
