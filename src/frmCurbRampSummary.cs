@@ -19,8 +19,17 @@ namespace GALBERIX
         public frmCurbRampSummary()
         {
             InitializeComponent();
+            AddNewCurbRamps();
+        }
+
+        /// <summary>
+        /// Lists the signed-in project's ramps that the list does not hold yet.
+        /// </summary>
+        private void AddNewCurbRamps()
+        {
             foreach (CurbRampVM cr in CurbRampCls.GetCurbRampList(PublicFunction.DefaultProject))
-                dgvCurbRamp.Rows.Add(cr.Name, cr.ID);
+                if (!dgvCurbRamp.Rows.Cast<DataGridViewRow>().Any(r => cr.ID.Equals(r.Cells["G_CurbRampID"].Value)))
+                    dgvCurbRamp.Rows.Add(cr.Name, cr.ID);
         }
 
         /// <summary>
@@ -30,7 +39,11 @@ namespace GALBERIX
         {
             if (dgvCurbRamp.CurrentRow == null)
                 return;
-            _CurbRampID = int.Parse(dgvCurbRamp.CurrentRow.Cells["G_CurbRampID"].Value.ToString());
+            int id = int.Parse(dgvCurbRamp.CurrentRow.Cells["G_CurbRampID"].Value.ToString());
+            // Remove deletes the ramp before its row leaves the list.
+            if (!CurbRampCls.GetCurbRampList(PublicFunction.DefaultProject).Any(x => x.ID == id))
+                return;
+            _CurbRampID = id;
             CurbRampVM cr = CurbRampCls.GetCurbRamp(_CurbRampID);
             txtName.Text = cr.Name;
             txtDecription.Text = cr.Description;
@@ -215,6 +228,7 @@ namespace GALBERIX
         {
             frmNewCurbRamp t = new frmNewCurbRamp(0);
             t.ShowDialog();
+            AddNewCurbRamps();
         }
 
         private void toolStripMenuItem33_Click(object sender, EventArgs e)

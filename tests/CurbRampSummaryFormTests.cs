@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using MicroStationDGN;
 using Xunit;
@@ -13,9 +15,29 @@ namespace GALBERIX.Tests
 			return (T)form.Controls.Find(name, true).Single();
 		}
 
-		static void Click(Form form, string menuItem)
+		/// <summary>Clicks the menu item; answers Yes to each message box it shows (returning their texts) and names the ramp in the New dialog.</summary>
+		static List<string> Click(Form form, string menuItem, string newRamp = null)
 		{
+			var said = new List<string>();
+			var timer = new Timer { Interval = 100 };
+			timer.Tick += (s, e) =>
+			{
+				foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form && f.DialogResult == DialogResult.None).ToList())
+				{
+					if (box is frmNewCurbRamp)
+					{
+						Find<TextBox>(box, "txtName").Text = newRamp;
+						Find<Button>(box, "btnOK").PerformClick();
+						continue;
+					}
+					said.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+					box.DialogResult = DialogResult.Yes;
+				}
+			};
+			timer.Start();
 			form.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == menuItem).PerformClick();
+			timer.Dispose();
+			return said;
 		}
 
 		static frmCurbRampSummary OpenOnNewRamp(string name)
@@ -77,6 +99,19 @@ namespace GALBERIX.Tests
 					Find<Button>(calc, "btnOK").PerformClick();
 				}
 				Assert.Equal(100.4, points.Rows[2].Cells["C_Elevation"].Value);
+			}
+		}
+
+		[Fact]
+		public void RemoveTakesTheRampOffTheListAndNewPutsOneOn()
+		{
+			using (frmCurbRampSummary form = OpenOnNewRamp("CRS-C"))
+			{
+				DataGridView ramps = Find<DataGridView>(form, "dgvCurbRamp");
+				Assert.Equal(new[] { " Are you sure to remove curb ramp -- CRS-C?", "Curb Ramp -- CRS-C is removed." }, Click(form, "toolStripMenuItem33"));
+				Assert.DoesNotContain("CRS-C", ramps.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["G_CurbRamp"].Value));
+				Click(form, "toolStripMenuItem32", "CRS-D");
+				Assert.Contains("CRS-D", ramps.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["G_CurbRamp"].Value));
 			}
 		}
 	}
