@@ -232,8 +232,8 @@ namespace GALBERIX
             this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
             this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
             this.tableLayoutPanel5.Controls.Add(this.dgvPoint, 0, 1);
-            this.tableLayoutPanel5.Controls.Add(this.panel27, 0, 2);
-            this.tableLayoutPanel5.Controls.Add(this.panel6, 2, 2);
+            this.tableLayoutPanel5.Controls.Add(this.panel27, 2, 2);
+            this.tableLayoutPanel5.Controls.Add(this.panel6, 0, 2);
             this.tableLayoutPanel5.Controls.Add(this.groupBox7, 1, 2);
             this.tableLayoutPanel5.Controls.Add(this.groupBox8, 1, 0);
             this.tableLayoutPanel5.Controls.Add(this.groupBox1, 0, 0);
@@ -262,7 +262,7 @@ namespace GALBERIX
             this.ISD_Y,
             this.ISD_MajorGrade,
             this.ISD_MinorGrade});
-            this.tableLayoutPanel5.SetColumnSpan(this.dgvPoint, 3);
+            this.tableLayoutPanel5.SetColumnSpan(this.dgvPoint, 1);
             this.dgvPoint.Location = new System.Drawing.Point(3, 153);
             this.dgvPoint.Name = "dgvPoint";
             this.dgvPoint.RowHeadersWidth = 75;
@@ -352,8 +352,7 @@ namespace GALBERIX
             // 
             // dgvCase
             // 
-            this.dgvCase.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgvCase.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvCase.AllowUserToResizeRows = false;
             this.dgvCase.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.dgvCase.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {

@@ -72,6 +72,9 @@ namespace GALBERIX.Tests
 				}
 				Assert.Null(Apply(form));
 				var cases = Find<DataGridView>(form, "dgvCase");
+				// The whole result grid shows, and the point grid leaves the major alignment combo uncovered.
+				Assert.True(cases.RowHeadersWidth + cases.Columns.GetColumnsWidth(DataGridViewElementStates.Visible) <= cases.ClientSize.Width);
+				Assert.False(points.Bounds.IntersectsWith(Find<GroupBox>(form, "groupBox8").Bounds));
 				Assert.Equal(new object[] { "8+54.00", 997.0, -146.0 }, new[] { points.Rows[1].Cells["ISD_Sta"].Value, points.Rows[1].Cells["ISD_X"].Value, points.Rows[1].Cells["ISD_Y"].Value });
 				// Left: 220 ft on a -5 % approach (factor 1.1); right: 220 ft plus A-D 12 ft at 45/30, on +5 % (factor 1.0).
 				Assert.Equal(242, (double)cases.Rows[0].Cells["C_ISDRequired"].Value, 6);
