@@ -15,7 +15,6 @@ namespace GALBERIX
     public partial class frmNewInterchangeSSD : Form
     {
         static readonly string[] pointNames = { "Left Conflict (A)", "Decision (B)", "Left Obstruction (C)", "Right Conflict (D)", "Right Obstruction (E)", "Left Required (F)", "Right Required (G)", "Right Decision (H)", "Left Provided", "Right Provided" };
-        static readonly string[] pointKeys = { "A", "B", "C", "D", "E", "F", "G", "H", "ML", "MR" };
         PublicFunction pf = new PublicFunction();
         int isdId;
 
@@ -135,29 +134,92 @@ namespace GALBERIX
         {
             var isd = new ISDVM
             {
-                ID = isdId, Name = txtName.Text, TypeId = cboType.SelectedIndex, DesignVehicleType = cboDesignVehicle.SelectedIndex,
-                LTMajorDesignSpeed = Convert.ToInt32(cboLTMajorDesignSpeed.Text), RTMajorDesignSpeed = Convert.ToInt32(cboRTMajorDesignSpeed.Text), MinorDesignSpeed = Convert.ToInt32(cboMinorDesignSpeed.Text),
-                MajorIsInbound = ckMajor.Checked, MinorIsInbound = ckMinor.Checked, ckCase1 = ckCase1.Checked, ckCase2 = ckCase2.Checked, ckCase3 = ckCase3.Checked,
-                MajorRoadId = TypicalSectionCls.GetRoadwayIdbyName(cboOverRoadName.Text), MinorRoadId = TypicalSectionCls.GetRoadwayIdbyName(cboUnderRoadName.Text),
+                ID = isdId,
+                Name = txtName.Text,
+                TypeId = cboType.SelectedIndex,
+                DesignVehicleType = cboDesignVehicle.SelectedIndex,
+                LTMajorDesignSpeed = Convert.ToInt32(cboLTMajorDesignSpeed.Text),
+                RTMajorDesignSpeed = Convert.ToInt32(cboRTMajorDesignSpeed.Text),
+                MinorDesignSpeed = Convert.ToInt32(cboMinorDesignSpeed.Text),
+                MajorIsInbound = ckMajor.Checked,
+                MinorIsInbound = ckMinor.Checked,
+                ckCase1 = ckCase1.Checked,
+                ckCase2 = ckCase2.Checked,
+                ckCase3 = ckCase3.Checked,
+                MajorRoadId = TypicalSectionCls.GetRoadwayIdbyName(cboOverRoadName.Text),
+                MinorRoadId = TypicalSectionCls.GetRoadwayIdbyName(cboUnderRoadName.Text),
                 MajorRoadAlignmentId = AlignmentCls.GetAlignmentIdByProjectName(PublicFunction.DefaultProject, cboOverAlignment.Text),
                 MinorRoadAlignmentId = AlignmentCls.GetAlignmentIdByProjectName(PublicFunction.DefaultProject, cboUnderAlignment.Text),
-                MajorRoadProfileId = majorProfileId, MinorRoadProfileId = minorProfileId, DgnFile = AutocadFunction.USTN.ActiveDesignFile.FullName,
-                PAMajorProfileGrade = Convert.ToDouble(PointCell(0, "ISD_MajorGrade")), PBMinorProfileGrade = Convert.ToDouble(PointCell(1, "ISD_MinorGrade")),
-                PDMajorProfileGrade = Convert.ToDouble(PointCell(3, "ISD_MajorGrade")), PFMajorProfileGrade = Convert.ToDouble(PointCell(5, "ISD_MajorGrade")), PGMajorProfileGrade = Convert.ToDouble(PointCell(6, "ISD_MajorGrade")),
-                LaneLT1 = Lane(txtLaneLT1), LaneRT1 = Lane(txtLaneRT1), LaneLT2 = Lane(txtLaneLT2), LaneLT3 = Lane(txtLaneLT3), LaneRT3 = Lane(txtLaneRT3), LaneLT4 = Lane(txtLaneLT4), LaneRT4 = Lane(txtLaneRT4),
-                KeyCaseLT = (int?)CaseCell(0, "C_Case"), KeyCaseRT = (int?)CaseCell(1, "C_Case"), LaneLT = (int?)CaseCell(0, "C_Lane"), LaneRT = (int?)CaseCell(1, "C_Lane"),
-                TimeGapLT = CaseCell(0, "C_TimeGap"), TimeGapRT = CaseCell(1, "C_TimeGap"), AdjFactorLT = CaseCell(0, "C_AdjFactor"), AdjFactorRT = CaseCell(1, "C_AdjFactor"),
-                ISDRequiredLT = CaseCell(0, "C_ISDRequired"), ISDRequiredRT = CaseCell(1, "C_ISDRequired"), ISDProvidedLT = CaseCell(0, "C_ISDProvided"), ISDProvidedRT = CaseCell(1, "C_ISDProvided")
+                MajorRoadProfileId = majorProfileId,
+                MinorRoadProfileId = minorProfileId,
+                DgnFile = AutocadFunction.USTN.ActiveDesignFile.FullName,
+                PAMajorProfileGrade = Convert.ToDouble(PointCell(0, "ISD_MajorGrade")),
+                PBMinorProfileGrade = Convert.ToDouble(PointCell(1, "ISD_MinorGrade")),
+                PDMajorProfileGrade = Convert.ToDouble(PointCell(3, "ISD_MajorGrade")),
+                PFMajorProfileGrade = Convert.ToDouble(PointCell(5, "ISD_MajorGrade")),
+                PGMajorProfileGrade = Convert.ToDouble(PointCell(6, "ISD_MajorGrade")),
+                PAX = Convert.ToDouble(PointCell(0, "ISD_X")),
+                PAY = Convert.ToDouble(PointCell(0, "ISD_Y")),
+                PASta = Convert.ToString(PointCell(0, "ISD_Sta")),
+                PAOffset = Convert.ToString(PointCell(0, "ISD_Off")),
+                PBX = Convert.ToDouble(PointCell(1, "ISD_X")),
+                PBY = Convert.ToDouble(PointCell(1, "ISD_Y")),
+                PBSta = Convert.ToString(PointCell(1, "ISD_Sta")),
+                PBOffset = Convert.ToString(PointCell(1, "ISD_Off")),
+                PCX = Convert.ToDouble(PointCell(2, "ISD_X")),
+                PCY = Convert.ToDouble(PointCell(2, "ISD_Y")),
+                PCSta = Convert.ToString(PointCell(2, "ISD_Sta")),
+                PCOffset = Convert.ToString(PointCell(2, "ISD_Off")),
+                PDX = Convert.ToDouble(PointCell(3, "ISD_X")),
+                PDY = Convert.ToDouble(PointCell(3, "ISD_Y")),
+                PDSta = Convert.ToString(PointCell(3, "ISD_Sta")),
+                PDOffset = Convert.ToString(PointCell(3, "ISD_Off")),
+                PEX = Convert.ToDouble(PointCell(4, "ISD_X")),
+                PEY = Convert.ToDouble(PointCell(4, "ISD_Y")),
+                PESta = Convert.ToString(PointCell(4, "ISD_Sta")),
+                PEOffset = Convert.ToString(PointCell(4, "ISD_Off")),
+                PFX = Convert.ToDouble(PointCell(5, "ISD_X")),
+                PFY = Convert.ToDouble(PointCell(5, "ISD_Y")),
+                PFSta = Convert.ToString(PointCell(5, "ISD_Sta")),
+                PFOffset = Convert.ToString(PointCell(5, "ISD_Off")),
+                PGX = Convert.ToDouble(PointCell(6, "ISD_X")),
+                PGY = Convert.ToDouble(PointCell(6, "ISD_Y")),
+                PGSta = Convert.ToString(PointCell(6, "ISD_Sta")),
+                PGOffset = Convert.ToString(PointCell(6, "ISD_Off")),
+                PHX = Convert.ToDouble(PointCell(7, "ISD_X")),
+                PHY = Convert.ToDouble(PointCell(7, "ISD_Y")),
+                PHSta = Convert.ToString(PointCell(7, "ISD_Sta")),
+                PHOffset = Convert.ToString(PointCell(7, "ISD_Off")),
+                PMLX = Convert.ToDouble(PointCell(8, "ISD_X")),
+                PMLY = Convert.ToDouble(PointCell(8, "ISD_Y")),
+                PMLSta = Convert.ToString(PointCell(8, "ISD_Sta")),
+                PMLOffset = Convert.ToString(PointCell(8, "ISD_Off")),
+                PMRX = Convert.ToDouble(PointCell(9, "ISD_X")),
+                PMRY = Convert.ToDouble(PointCell(9, "ISD_Y")),
+                PMRSta = Convert.ToString(PointCell(9, "ISD_Sta")),
+                PMROffset = Convert.ToString(PointCell(9, "ISD_Off")),
+                LaneLT1 = Lane(txtLaneLT1),
+                LaneRT1 = Lane(txtLaneRT1),
+                LaneLT2 = Lane(txtLaneLT2),
+                LaneLT3 = Lane(txtLaneLT3),
+                LaneRT3 = Lane(txtLaneRT3),
+                LaneLT4 = Lane(txtLaneLT4),
+                LaneRT4 = Lane(txtLaneRT4),
+                KeyCaseLT = (int?)CaseCell(0, "C_Case"),
+                KeyCaseRT = (int?)CaseCell(1, "C_Case"),
+                LaneLT = (int?)CaseCell(0, "C_Lane"),
+                LaneRT = (int?)CaseCell(1, "C_Lane"),
+                TimeGapLT = CaseCell(0, "C_TimeGap"),
+                TimeGapRT = CaseCell(1, "C_TimeGap"),
+                AdjFactorLT = CaseCell(0, "C_AdjFactor"),
+                AdjFactorRT = CaseCell(1, "C_AdjFactor"),
+                ISDRequiredLT = CaseCell(0, "C_ISDRequired"),
+                ISDRequiredRT = CaseCell(1, "C_ISDRequired"),
+                ISDProvidedLT = CaseCell(0, "C_ISDProvided"),
+                ISDProvidedRT = CaseCell(1, "C_ISDProvided")
             };
-            for (int i = 0; i < pointKeys.Length; i++)
-            {
-                string key = "P" + pointKeys[i];
-                typeof(ISDVM).GetProperty(key + "X").SetValue(isd, Convert.ToDouble(PointCell(i, "ISD_X")));
-                typeof(ISDVM).GetProperty(key + "Y").SetValue(isd, Convert.ToDouble(PointCell(i, "ISD_Y")));
-                typeof(ISDVM).GetProperty(key + "Sta").SetValue(isd, Convert.ToString(PointCell(i, "ISD_Sta")));
-                typeof(ISDVM).GetProperty(key + "Offset").SetValue(isd, Convert.ToString(PointCell(i, "ISD_Off")));
-            }
-            object meetLT = dgvCase.Rows[0].Cells["C_Meet"].Value, meetRT = dgvCase.Rows[1].Cells["C_Meet"].Value;
+            object meetLT = dgvCase.Rows[0].Cells["C_Meet"].Value;
+            object meetRT = dgvCase.Rows[1].Cells["C_Meet"].Value;
             isd.MeetLT = meetLT == null ? (bool?)null : meetLT.ToString() == "Yes";
             isd.MeetRT = meetRT == null ? (bool?)null : meetRT.ToString() == "Yes";
             isd.IsMeet = isd.MeetLT == true && isd.MeetRT != false;
