@@ -16,6 +16,7 @@ namespace GALBERIX
                           where iv.ID == id
                           select new InterchangeVM
                           {
+                              ID = iv.ID,
                               // When an alignment or profile id is null, its name is set to an
                               // empty string rather than null.
                               BearingDepth = iv.BearingDepth,
