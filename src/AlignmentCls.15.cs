@@ -144,6 +144,7 @@ namespace GALBERIX
             var q = from pa in db.TblRecordInProfiles.Where(pa => pa.Id == id)
                     select new RecordInProfileVM
                     {
+                        Id = pa.Id,
                         EntranceGrade = pa.EntranceGrade,
                         ExitGrade = pa.ExitGrade,
                         IsLinear = pa.IsLinear,
@@ -171,6 +172,7 @@ namespace GALBERIX
                         (pa.PVCStation <= station && pa.PVTStation >= station))
                     select new RecordInProfileVM
                     {
+                        Id = pa.Id,
                         EntranceGrade = pa.EntranceGrade,
                         ExitGrade = pa.ExitGrade,
                         IsLinear = pa.IsLinear,
