@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 
 using System.Windows.Forms;
 using System.IO;
+using System.Globalization;
 
 
 namespace GALBERIX
@@ -352,10 +353,9 @@ namespace GALBERIX
             if (backupFolder.Trim() == "")
                 return -1;
 
-            // The parts are joined without zero padding, so the stamp has no fixed width and can
-            // repeat: month 1 day 12 and month 11 day 2 both give the digits 112. Date and time
-            // are read separately, so a run at midnight can mix two days.
-            string datetimestr = DateTime.Today.Year.ToString()+DateTime.Today.Month.ToString()+DateTime.Today.Day.ToString()+DateTime.Now.Hour.ToString()+DateTime.Now.Minute.ToString()+DateTime.Now.Second.ToString();
+            // The parts are zero padded to a fixed width, and date and time are read once, so a
+            // run at midnight cannot mix two days.
+            string datetimestr = DateTime.Now.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture);
             string filename;
             string oldFilename;
             string path,filenameWithoutextention, extentionname;
