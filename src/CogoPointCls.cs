@@ -95,8 +95,8 @@ namespace GALBERIX
             // Returns null when no row has this ID.
             return (from x in db.TblCogoPoints where x.Id == KPId select new CogoPointVM
                 {
-                    // Reading .Value throws when a row has no alignment.
-                    AlignmentId = x.AlignmentId.Value,
+                    // A row with no alignment gets AlignmentId 0.
+                    AlignmentId = x.AlignmentId ?? 0,
                     Description = x.Description,
                     Offset = x.Offset,
                     Side = x.Side,
@@ -133,8 +133,8 @@ namespace GALBERIX
                     orderby cc.Name
                     select new CogoPointVM
                         {
-                            // Reading .Value throws when a row has no alignment.
-                            AlignmentId = cc.AlignmentId.Value,
+                            // A row with no alignment gets AlignmentId 0.
+                            AlignmentId = cc.AlignmentId ?? 0,
                             Description = cc.Description,
                             Offset = cc.Offset,
                             Side = cc.Side,
@@ -178,9 +178,9 @@ namespace GALBERIX
             // current name is not reported as a duplicate. Both sides are trimmed and upper-cased,
             // so "p1 " and "P1" clash.
             if (pointid == 0)
-                return db.TblCogoPoints.Any(x => x.Name.Trim().ToUpper() == pointname.Trim().ToUpper() && x.TblProject.ProjectName == PublicFunction.DefaultProject);
+                return db.TblCogoPoints.Any(x => x.Name.Trim().ToUpper() == pointname.Trim().ToUpper() && x.TblProject.ProjectName == PublicFunction.DefaultProject && x.TblProject.CompanyId == PublicFunction.CompanyId);
             else
-                return db.TblCogoPoints.Any(x => x.Name.Trim().ToUpper() == pointname.Trim().ToUpper() && x.TblProject.ProjectName == PublicFunction.DefaultProject && x.Id != pointid);
+                return db.TblCogoPoints.Any(x => x.Name.Trim().ToUpper() == pointname.Trim().ToUpper() && x.TblProject.ProjectName == PublicFunction.DefaultProject && x.TblProject.CompanyId == PublicFunction.CompanyId && x.Id != pointid);
         }
 
 
