@@ -179,13 +179,16 @@ namespace GALBERIX
         }
 
         /// <summary>
-        /// Returns 1 and deletes nothing while another point names this one as its reference point.
+        /// Returns 1 and deletes nothing while another point names this one as its reference point,
+        /// or an isometric line or isometric shape point uses it.
         /// Otherwise its standard checks at either end are deleted first, then the point, and 0 is
         /// returned.
         /// </summary>
         public static int RemoveCurbRampPoint(int KPId)
         {
-            bool _has = db.TblCurbRampPoints.Any(x => x.ReferencePointId == KPId);
+            bool _has = db.TblCurbRampPoints.Any(x => x.ReferencePointId == KPId)
+                || db.TblIsometricLines.Any(x => x.FirstPointId == KPId || x.SecondPointId == KPId)
+                || db.TblIsometricShapePoints.Any(x => x.PointId == KPId);
             if (_has) { return 1; }
             else
             {
