@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Linq;
 using System.Linq;
 using System.Linq.Expressions;
 
@@ -106,7 +107,13 @@ namespace GALBERIX
         {
             // Pair checks can name the point at either end, so both columns are matched. They are
             // deleted and submitted before the point itself, so no check is left pointing at a
-            // removed point.
+            // removed point. A point still used by a line, a shape point or another point is not
+            // removed: 1 is returned and nothing is deleted.
+            if (db.TblIsometricLineInTemplates.Any(x => x.FirstPointId == KPId || x.SecondPointId == KPId)
+                || db.TblIsometricShapePointInTemplates.Any(x => x.PointId == KPId)
+                || db.TblPointsInCurbRampTemplates.Any(x => x.ReferencePointId == KPId && x.Id != KPId))
+                return 1;
+
             var standardin = from x in db.TblStandardInCurbRampTemplates where x.FirstPointId == KPId || x.SecondPointId == KPId select x;
 
             db.TblStandardInCurbRampTemplates.DeleteAllOnSubmit(standardin);
@@ -549,6 +556,8 @@ namespace GALBERIX
             }
             catch
             {
+                db.Refresh(RefreshMode.OverwriteCurrentValues, poinst);
+                throw;
             }
             return 0;
         }
