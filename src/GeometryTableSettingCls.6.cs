@@ -122,9 +122,9 @@ namespace GALBERIX
         public static int SaveSuperelevationData(List<SuperelevationCalVM> PVM, int alignmentid)
         {
             var items = db.TblDSandEofAlignments.Where(x => x.AlignmentId == alignmentid);
-            // The delete is only queued. It runs with the first insert's SubmitChanges, so an
-            // empty list submits nothing here and leaves the old rows in place.
+            // The delete is submitted before any insert, so an empty list still removes the old rows.
             db.TblDSandEofAlignments.DeleteAllOnSubmit(items);
+            db.SubmitChanges();
             foreach (SuperelevationCalVM p in PVM)
             {
                 TblDSandEofAlignment di = new TblDSandEofAlignment
