@@ -684,9 +684,9 @@ namespace GALBERIX
                             cell2.BorderWidth = 1;
                             tab2.AddCell(cell2);
                             // Same form as the P3 value, but it starts from rp.RampEle and uses
-                            // p4MainlineWidth with rp.MainlineXS. For example, 101.50 - 10.00 *
+                            // p4MainlineWidth with rp.RampXS. For example, 101.50 - 10.00 *
                             // 2.00 / 100 = 101.30.
-                            string c12a = ramp.IsCoplaner ? rp.RampPointEle.ToString("N2") : (rp.RampEle - rp.p4MainlineWidth.Value * rp.MainlineXS / 100).ToString("N2");
+                            string c12a = ramp.IsCoplaner ? rp.RampPointEle.ToString("N2") : (rp.RampEle - rp.p4MainlineWidth.Value * rp.RampXS / 100).ToString("N2");
                             cell2 = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(c12a,font1D));
                             cell2.HorizontalAlignment = iTextSharp.text.Rectangle.ALIGN_CENTER;
                             cell2.VerticalAlignment = iTextSharp.text.Rectangle.ALIGN_CENTER; 
