@@ -39,7 +39,7 @@ namespace GALBERIX
             {
                 // Paths are compared trimmed and case-insensitively. A reattach happens only when
                 // a different library is attached.
-                if (cinf.CellLibrary.Trim().ToUpper() != AutocadFunction.USTN.AttachedCellLibrary.FullName.Trim().ToUpper())
+                if (AutocadFunction.USTN.IsCellLibraryAttached != true || cinf.CellLibrary.Trim().ToUpper() != AutocadFunction.USTN.AttachedCellLibrary.FullName.Trim().ToUpper())
                 {
                     AutocadFunction.USTN.AttachCellLibrary(cinf.CellLibrary, MicroStationDGN.MsdConversionMode.msdConversionModeMastersToMsd);
                 }
@@ -137,6 +137,7 @@ namespace GALBERIX
             // Returns null when no row has this ID.
             return db.TblTemplateComponents.Where(x => x.ID == KPId).Select(TS => new TemplateComponentVM()
             {
+                ID = TS.ID,
                 Agency = TS.Agency,
                 Category = TS.Category,
                 CompanyId = TS.CompanyId,
