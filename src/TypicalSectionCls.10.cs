@@ -82,6 +82,7 @@ namespace GALBERIX
             // Returns null when no section has this ID.
             return db.TblTypicalSections.Where(x => x.ID == KPId).Select(TS => new TypicalSectionVM()
             {
+                ID = TS.ID,
                 Agency = TS.Agency,
                 Category = TS.Category,
                 CellLibrary = TS.CellLibrary,
