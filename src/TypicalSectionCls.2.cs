@@ -39,8 +39,8 @@ namespace GALBERIX
                         LaneWidths = TS.LaneWidths,
                         TotalLane = TS.TotalLane,
                         NormalCrossSlope = TS.NormalCrossSlope,
-                        CenterX = TS.CenterX.Value,
-                        CenterY = TS.CenterY.Value,
+                        CenterX = TS.CenterX.GetValueOrDefault(),
+                        CenterY = TS.CenterY.GetValueOrDefault(),
                         RoadwayName = TS.RoadwayName
                     }).FirstOrDefault();
         }
@@ -55,8 +55,8 @@ namespace GALBERIX
                     where TS.AlignmentID == algid
                     select new RoadwayInProjectVM()
                     {
-                        CenterX = TS.CenterX.Value,
-                        CenterY = TS.CenterY.Value,
+                        CenterX = TS.CenterX.GetValueOrDefault(),
+                        CenterY = TS.CenterY.GetValueOrDefault(),
                         RoadwayName = TS.RoadwayName
                     }).FirstOrDefault();
         }
