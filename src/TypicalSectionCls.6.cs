@@ -119,7 +119,7 @@ namespace GALBERIX
 
             // Only the stored name is trimmed, so an argument with leading or trailing spaces
             // never matches.
-            List<CriteriaVM> CPList = (from cc in db.TblCriteriaInCheckLists where cc.TblCheckList.Name.Trim() == checklistname
+            List<CriteriaVM> CPList = (from cc in db.TblCriteriaInCheckLists where cc.TblCheckList.Name.Trim() == checklistname && cc.TblCheckList.CompanyId == PublicFunction.CompanyId
                         select new CriteriaVM
                         {
                             ID = cc.Id,
@@ -133,7 +133,7 @@ namespace GALBERIX
         {
 
             List<CriteriaVM> CPList = (from cc in db.TblCriteriaInCheckLists
-                                       where cc.TblCheckList.Name.Trim() == checklistname && cc.TblCriteria.Name.Contains(searchstr)
+                                       where cc.TblCheckList.Name.Trim() == checklistname && cc.TblCheckList.CompanyId == PublicFunction.CompanyId && cc.TblCriteria.Name.Contains(searchstr)
                         select new CriteriaVM
                         {
                             ID = cc.Id,
