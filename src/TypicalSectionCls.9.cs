@@ -68,6 +68,7 @@ namespace GALBERIX
                     where x.Id == KPId
                     select new ParameterVM()
                     {
+                        ID = x.Id,
                         Description = x.Description,
                         Name = x.Name,
                         Symbo = x.Symbo
@@ -175,6 +176,7 @@ MaxValue=TS.MaxValue
                     where x.Id == KPId
                     select new ParameterItemVM()
                     {
+                        ID = x.Id,
                         Item = x.Item,                        
                         MaxValue = x.MaxValue==null?0:x.MaxValue.Value,
                         MinValue = x.MinValue==null?0:x.MinValue.Value,
