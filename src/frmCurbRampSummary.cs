@@ -92,10 +92,10 @@ namespace GALBERIX
             for (int i = 0; i < dgvPP.RowCount; i++)
                 if (Convert.ToBoolean(dgvPP.Rows[i].Cells["pp_Selected"].Value))
                 {
-                    // Convert.ToInt16 throws OverflowException for IDs above 32767 or below
-                    // -32768.
-                    id1 = Convert.ToInt16(dgvPP.Rows[i].Cells["P1_ID"].Value);
-                    id2 = Convert.ToInt16(dgvPP.Rows[i].Cells["P2_ID"].Value);
+                    // Convert.ToInt32 throws OverflowException only for IDs outside the int
+                    // range.
+                    id1 = Convert.ToInt32(dgvPP.Rows[i].Cells["P1_ID"].Value);
+                    id2 = Convert.ToInt32(dgvPP.Rows[i].Cells["P2_ID"].Value);
                     DrawLine(Get3DPointbyID(id1), Get3DPointbyID(id2), GroupName);
                 }
             this.Cursor = Cursors.Default;
@@ -110,8 +110,8 @@ namespace GALBERIX
             int id1, id2;
             string GroupName = dgvCurbRamp.CurrentRow.Cells["G_CurbRamp"].Value.ToString() + " Isometric";
             // Draws only the current pair. Nothing is removed from the group first.
-            id1 = Convert.ToInt16(dgvPP.CurrentRow.Cells["P1_ID"].Value);
-            id2 = Convert.ToInt16(dgvPP.CurrentRow.Cells["P2_ID"].Value);
+            id1 = Convert.ToInt32(dgvPP.CurrentRow.Cells["P1_ID"].Value);
+            id2 = Convert.ToInt32(dgvPP.CurrentRow.Cells["P2_ID"].Value);
             DrawLine(Get3DPointbyID(id1), Get3DPointbyID(id2), GroupName);
             this.Cursor = Cursors.Default;
         }
@@ -418,6 +418,7 @@ namespace GALBERIX
                 if (seg1.Count < 2)
                 {
                     MessageBox.Show("Reference points are less than two.");
+                    return;
                 }
                 frmCalbyInterpopulation frm = new frmCalbyInterpopulation(this, seg1, point);
                 frm.ShowDialog(this);
