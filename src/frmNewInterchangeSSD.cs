@@ -1300,7 +1300,7 @@ namespace GALBERIX
                             dgvPoint.Rows[1].Cells["ISD_Off"].Value = minorOffset;
 
                             var laneLT = Double.Parse(txtLaneLT3.Text);
-                            var timeGapLT = PublicFunction.TravelTimeofCaseC1(designVehicle, leftSpeed, minorGrade, laneLT);
+                            var timeGapLT = PublicFunction.TravelTimeofCaseC1(designVehicle, minorSpeed, minorGrade, laneLT);
                             var requiredLT = PublicFunction.CalISDLength(leftSpeed, timeGapLT, 1.0);
 
                             var stationA = PublicFunction.StationtoDouble(dgvPoint.Rows[0].Cells["ISD_Sta"].Value.ToString());
@@ -1334,7 +1334,7 @@ namespace GALBERIX
                             }
 
                             var laneRT = Double.Parse(txtLaneRT3.Text);
-                            var timeGapRT = PublicFunction.TravelTimeofCaseC1(designVehicle, rightSpeed, minorGrade, laneRT);
+                            var timeGapRT = PublicFunction.TravelTimeofCaseC1(designVehicle, minorSpeed, minorGrade, laneRT);
                             var requiredRT = PublicFunction.CalISDLength(rightSpeed, timeGapRT, 1.0);
 
                             var stationD = PublicFunction.StationtoDouble(dgvPoint.Rows[3].Cells["ISD_Sta"].Value.ToString());
