@@ -35,13 +35,17 @@ namespace GALBERIX
                 // before anything is submitted.
                 _p.ReferencePointId = GetPointIdByName(_p.ReferencePoint,CurbRampId);
             }
-            // Any failure of the submit is swallowed. The method returns 0 whether or not the
-            // change was saved.
+            // A failed submit puts the points back as stored and passes the error on, so 0 means
+            // the change was saved.
             try
             {
                 db.SubmitChanges();
             }
-            catch { }
+            catch
+            {
+                db.Refresh(RefreshMode.OverwriteCurrentValues, CRPLIst);
+                throw;
+            }
             return 0;
 
         }
