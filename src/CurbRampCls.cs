@@ -561,16 +561,17 @@ namespace GALBERIX
 
 
         /// <summary>
-        /// The name test ignores case and surrounding spaces and is limited to the default project.
+        /// The name test ignores case and surrounding spaces and is limited to the default project
+        /// of the current company.
         /// A nonzero pointid is compared with the ramp Id, so a ramp being renamed does not match
         /// itself.
         /// </summary>
         public static bool CurbRampNameExist(string curbrampname, int pointid)
         {
             if (pointid == 0)
-                return db.TblCurbRamps.Any(x => x.Name.Trim().ToUpper() == curbrampname.Trim().ToUpper() && x.TblProject.ProjectName == PublicFunction.DefaultProject);
+                return db.TblCurbRamps.Any(x => x.Name.Trim().ToUpper() == curbrampname.Trim().ToUpper() && x.TblProject.ProjectName == PublicFunction.DefaultProject && x.TblProject.CompanyId == PublicFunction.CompanyId);
             else
-                return db.TblCurbRamps.Any(x => x.Name.Trim().ToUpper() == curbrampname.Trim().ToUpper() && x.TblProject.ProjectName == PublicFunction.DefaultProject && x.Id!=pointid);
+                return db.TblCurbRamps.Any(x => x.Name.Trim().ToUpper() == curbrampname.Trim().ToUpper() && x.TblProject.ProjectName == PublicFunction.DefaultProject && x.TblProject.CompanyId == PublicFunction.CompanyId && x.Id!=pointid);
         }
 
         /// <summary>

@@ -171,14 +171,15 @@ namespace GALBERIX
             if (pointid == 0)
             {
                 // Names match ignoring case and surrounding spaces, and only within
-                // PublicFunction.DefaultProject, not the project stored on the point.
-                return db.TblKeyPoints.Any(x => x.Name.Trim().ToUpper() == pointname.Trim().ToUpper() && x.TblProject.ProjectName == PublicFunction.DefaultProject);
+                // PublicFunction.DefaultProject of the current company, not the project stored on the
+                // point.
+                return db.TblKeyPoints.Any(x => x.Name.Trim().ToUpper() == pointname.Trim().ToUpper() && x.TblProject.ProjectName == PublicFunction.DefaultProject && x.TblProject.CompanyId == PublicFunction.CompanyId);
             }
             else
             {
                 // An existing point is excluded by its own Id, so saving it under its unchanged
                 // name is not reported as a duplicate.
-                return db.TblKeyPoints.Any(x => x.Name.Trim().ToUpper() == pointname.Trim().ToUpper() && x.TblProject.ProjectName == PublicFunction.DefaultProject && x.Id != pointid);
+                return db.TblKeyPoints.Any(x => x.Name.Trim().ToUpper() == pointname.Trim().ToUpper() && x.TblProject.ProjectName == PublicFunction.DefaultProject && x.TblProject.CompanyId == PublicFunction.CompanyId && x.Id != pointid);
             }
         }
     }

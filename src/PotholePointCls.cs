@@ -140,9 +140,9 @@ namespace GALBERIX
 			List<PotholePointVM> KP;
 
 
-			// Only points of the named project are returned, ordered by NO. No match gives an
-			// empty list.
-			var ListQuery = db.TblPotholes.Where(x => x.TblProject.ProjectName == ProjectName).OrderBy(x => x.NO)
+			// Only points of the current company's named project are returned, ordered by NO. No
+			// match gives an empty list.
+			var ListQuery = db.TblPotholes.Where(x => x.TblProject.ProjectName == ProjectName && x.TblProject.CompanyId == PublicFunction.CompanyId).OrderBy(x => x.NO)
 				.Select(x => new PotholePointVM
 				{
 					NO = x.NO,
@@ -200,15 +200,15 @@ namespace GALBERIX
 			if (pointid == 0)
 			{
 				// Names are compared trimmed and ignoring case, within
-				// PublicFunction.DefaultProject only.
-				if (db.TblPotholes.Any(x => x.Name.Trim().ToUpper() == pointname.Trim().ToUpper() && x.TblProject.ProjectName == PublicFunction.DefaultProject))
+				// PublicFunction.DefaultProject of the current company only.
+				if (db.TblPotholes.Any(x => x.Name.Trim().ToUpper() == pointname.Trim().ToUpper() && x.TblProject.ProjectName == PublicFunction.DefaultProject && x.TblProject.CompanyId == PublicFunction.CompanyId))
 				{
 					return true;
 				}
 			}
 			else
 			{
-				if (db.TblPotholes.Any(x => x.Name.Trim().ToUpper() == pointname.Trim().ToUpper() && x.TblProject.ProjectName == PublicFunction.DefaultProject && x.Id != pointid))
+				if (db.TblPotholes.Any(x => x.Name.Trim().ToUpper() == pointname.Trim().ToUpper() && x.TblProject.ProjectName == PublicFunction.DefaultProject && x.TblProject.CompanyId == PublicFunction.CompanyId && x.Id != pointid))
 				{
 					return true;
 				}
@@ -219,9 +219,9 @@ namespace GALBERIX
 		public static bool Duplicate_PotholeLocation(double _northing, double easting)
 		{
 			// Within 0.001 on both axes counts as the same spot. For example, easting 1000.0004
-			// against 1000.0 matches, but 1000.002 does not. Only the default project is searched,
-			// and no id is excluded, so a saved point matches its own location.
-			if (db.TblPotholes.Any(x => Math.Abs(x.Easting - easting) < 0.001 && Math.Abs(x.Northing - _northing) < 0.001 && x.TblProject.ProjectName == PublicFunction.DefaultProject))
+			// against 1000.0 matches, but 1000.002 does not. Only the current company's default
+			// project is searched, and no id is excluded, so a saved point matches its own location.
+			if (db.TblPotholes.Any(x => Math.Abs(x.Easting - easting) < 0.001 && Math.Abs(x.Northing - _northing) < 0.001 && x.TblProject.ProjectName == PublicFunction.DefaultProject && x.TblProject.CompanyId == PublicFunction.CompanyId))
 			{
 				return true;
 			}

@@ -58,13 +58,12 @@ namespace GALBERIX
         }
 
         /// <summary>
-        /// Matches on project name, so roadways of every project with that name are returned
-        /// together.
+        /// Matches on project name within the current company.
         /// </summary>
         public static List<RoadwaySummaryVM> GetRoadwayListbyProjectName(string projectname)
         {
             var result = (from cc in db.TblRoadwayInProjects
-                          where cc.TblProject.ProjectName == projectname
+                          where cc.TblProject.ProjectName == projectname && cc.TblProject.CompanyId == PublicFunction.CompanyId
                           orderby cc.RoadwayName
                           select new RoadwaySummaryVM()
                           {
