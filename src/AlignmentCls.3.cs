@@ -24,6 +24,7 @@ public static ISDVM GetISD(int id)
                           where iv.ID == id
                           select new ISDVM()
                           {
+                             ID = iv.ID,
                              // The major road takes its names from the associations without a
                              // suffix, and the minor road from the ones ending in 1. Swapping them
                              // would swap the two roads.

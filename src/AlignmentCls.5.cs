@@ -54,6 +54,7 @@ namespace GALBERIX
                     where iv.Id == id
                     select new SSDCrossingVM
                     {
+                        ID = iv.Id,
 
                         // This also loads the raw ids, the type codes and PX/PY alongside the
                         // names, which the print query leaves out.

@@ -15,6 +15,7 @@ namespace GALBERIX
             return db.TblHSSDs.Where(iv => iv.Id == id).Select(
              iv => new HSSDVM()
              {
+                 Id = iv.Id,
                  HSOProvided = iv.HSOProvided,
                  AlignmentId = iv.AlignmentId,
                  CurveID = iv.CurveID,

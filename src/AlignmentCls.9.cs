@@ -20,6 +20,7 @@ namespace GALBERIX
             // The filter and projection are expression trees, so LINQ to SQL runs them as one
             // query and reads the linked names through joins, not per-row lookups.
             return db.TblRamps.Where<TblRamp>(((Expression<Func<TblRamp, bool>>)(iv => (iv.ID == id)))).Select<TblRamp, RampVM>(((Expression<Func<TblRamp, RampVM>>)(iv => new RampVM { 
+                ID = iv.ID,
                 MainlineAlgName = iv.TblAlignmentInProject.AlignmentName,
                 MainlineName = iv.TblRoadwayInProject.RoadwayName,
                 MainlineProfileName = iv.TblProfileInAlignment.Name,
@@ -56,7 +57,7 @@ namespace GALBERIX
         }
 
         /// <summary>
-        /// Lists every ramp of a project in the same shape as GetRamp, plus ID. An empty list means
+        /// Lists every ramp of a project in the same shape as GetRamp. An empty list means
         /// the project has no ramps.
         /// </summary>
         public static List<RampVM> GetRampDetaillist(int ProjectID)

@@ -675,6 +675,7 @@ namespace GALBERIX
             // relations, first and second.
             CurbRampStandardCheckVM _KPF = db.TblStandardCheckforPoints.Where(x=>x.Id==KPId).Select(KP => new CurbRampStandardCheckVM
             {
+                ID = KP.Id,
 
                 Note = KP.Note,
                 TemplateOrCurbRampID = KP.CurbRampId,
@@ -1102,6 +1103,7 @@ namespace GALBERIX
         {
             IsometricShapePointVM _KPF = db.TblIsometricShapePoints.Where(cc => cc.Id == id).Select(KP => new IsometricShapePointVM
             {
+                ID = KP.Id,
                 
                 EleAdj = KP.EleAdj,
                 PIndex = KP.Pindex,
@@ -1222,6 +1224,7 @@ namespace GALBERIX
         {
             IsometricShapeTypeVM _KPF = db.TblIsometricShapeTypes.Where(cc => cc.Id == id).Select(KP => new IsometricShapeTypeVM
             {
+                ID = KP.Id,
              
                
            TypeName=KP.TypeName  ,

@@ -476,6 +476,7 @@ namespace GALBERIX
                 .Where(x => x.Id == KPId)
                 .Select(KP => new CurbRampStandardCheckVM
                 {
+                    ID = KP.Id,
                     Note = KP.Note,
                     TemplateOrCurbRampID = KP.CurbRampTemplateId,
                     MaxValue = KP.MaxValue,
@@ -892,6 +893,7 @@ namespace GALBERIX
                 .Where(cc => cc.Id == id)
                 .Select(cc => new IsometricShapePointVM
                 {
+                    ID = cc.Id,
                     EleAdj = cc.EleAdj,
                     PIndex = cc.Pindex,
                     PointId = cc.PointId,

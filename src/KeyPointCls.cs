@@ -101,6 +101,7 @@ namespace GALBERIX
                          where KP.Id == KPId
                          select new KeyPointVM
                          {
+                             ID = KP.Id,
                              // Value on a null AboveAlignmentId, BelowAlignmentId, CalculateType
                              // or PointType makes reading this row throw instead of returning
                              // null.

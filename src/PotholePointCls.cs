@@ -102,9 +102,10 @@ namespace GALBERIX
 		public static PotholePointVM GetPotholePoint(int KPId)
 		{
 			// Null numeric columns come back as 0, so a missing elevation reads the same as a
-			// stored 0. Returns null when no row matches. ID is not copied into the result.
+			// stored 0. Returns null when no row matches.
 			var kp = db.TblPotholes.Where(x => x.Id == KPId).Select(KP => new PotholePointVM
 			{
+				ID = KP.Id,
 				NO = KP.NO,
 				Name = KP.Name,
 				Northing = KP.Northing,
@@ -281,6 +282,7 @@ namespace GALBERIX
 		{
 			var kp = db.TblPotholeItems.Where(x => x.Id == KPId).Select(KP => new PotholeItemVM
 			{
+				ID = KP.Id,
 				Name = KP.Name,
 				Weight = KP.LineWeight,
 				Style = KP.LineStyle,

@@ -33,10 +33,11 @@ namespace GALBERIX
         }
         static public CheckListVM GetChecklist(int KPId)
         {
-            // Returns null when no row matches. ID and CompanyID are left at their defaults.
+            // Returns null when no row matches. CompanyID is left at its default.
             return (from x in db.TblCheckLists where x.Id == KPId
                         select new CheckListVM
                         {
+                            ID = x.Id,
                             Description = x.Description,
                             Name=x.Name,
                         }).FirstOrDefault(); 
@@ -171,10 +172,11 @@ namespace GALBERIX
         }
         static public CriteriaVM GetCriteria(int KPId)
         {
-            // Returns null when no row matches. ID and CompanyID are not filled.
+            // Returns null when no row matches. CompanyID is not filled.
             return (from x in db.TblCriterias where x.Id == KPId
                         select new CriteriaVM
                         {
+                            ID = x.Id,
                             Description = x.Description,
                             Name=x.Name,
                             LegendPath=x.LegendPath,
