@@ -34,6 +34,7 @@ namespace GALBERIX.Tests
 			Assert.Equal(new[] { "Align ISD Major", "Align ISD Major", "Align ISD Major PGL", "Align ISD Minor", "Align ISD Minor PGL" }, new[] { isd.MajorRoadName, isd.MajorRoadAlignmentName, isd.MajorRoadProfileName, isd.MinorRoadName, isd.MinorRoadProfileName });
 			Assert.Equal("Align ISD Minor", AlignmentCls.GetISDListforPrint().Single(x => x.Name == "Align ISD 1").MinorRoadName);
 			Assert.Equal(5, AlignmentCls.GetISDListforSinglePrint(id).Single().PAX);
+			Assert.Equal(id, AlignmentCls.SaveISD(isd));
 			AlignmentCls.RemoveISD(id);
 			Assert.Null(AlignmentCls.GetISD(id));
 			Assert.Empty(AlignmentCls.GetISDListforSinglePrint(id));
@@ -48,6 +49,7 @@ namespace GALBERIX.Tests
 			Assert.Equal("NO", AlignmentCls.GetSSDCrossingList().Single(x => x.ID == id).MeetStr);
 			var ssd = AlignmentCls.GetSSDCrossing(id);
 			Assert.Equal(new[] { "Align SSD Road", "Align SSD Road PGL" }, new[] { ssd.AlignmentName, ssd.ProfileName });
+			Assert.Equal(id, AlignmentCls.SaveSSDCrossing(ssd));
 			var print = AlignmentCls.GetSSDCrossingListforSinglePrint(id).Single();
 			Assert.Equal(new[] { "Railroad", "Combination Truck" }, new[] { print.CrossingTypeName, print.DesignVehicle });
 			Assert.Contains(AlignmentCls.GetSSDCrossingListforPrint(), x => x.RoadName == "Align SSD Road" && x.VCLength == 300);
@@ -77,6 +79,7 @@ namespace GALBERIX.Tests
 			Assert.Equal(12.5, AlignmentCls.GetHSSDList().Single(x => x.Id == id).HSORequired);
 			Assert.Contains(AlignmentCls.GetHSSDListforPrint(), x => x.RoadwayName == "Align HSSD Road" && x.CurveID == "C1");
 			Assert.Equal("Align HSSD Road PGL", AlignmentCls.GetHSSD(id).ProfileName);
+			Assert.Equal(id, AlignmentCls.SaveHSSD(AlignmentCls.GetHSSD(id)));
 			AlignmentCls.RemoveHSSD(id);
 			Assert.Null(AlignmentCls.GetHSSD(id));
 		}
@@ -92,6 +95,7 @@ namespace GALBERIX.Tests
 			Assert.Contains(id, AlignmentCls.GetRampIdList());
 			var r = AlignmentCls.GetRamp(id);
 			Assert.Equal(new[] { "Align Ramp Main", "Align Ramp Main", "Align Ramp", "Align Ramp PGL" }, new[] { r.MainlineName, r.MainlineAlgName, r.RampName, r.RampProfileName });
+			Assert.Equal(id, AlignmentCls.SaveRamp(r));
 			Assert.Equal(id, AlignmentCls.GetRampDetaillist(PublicFunction.DefaultProjectId).Single(x => x.Name == "Align Ramp 1").ID);
 			int point = AlignmentCls.SaveRampPoint(TestSession.Filled(new RampPointVM { RampId = id, MainlineStation = "10+00" }));
 			Assert.Equal(4, AlignmentCls.GetRampPointList(id).Single().PCriteria);
@@ -114,6 +118,7 @@ namespace GALBERIX.Tests
 			Assert.Contains(AlignmentCls.GetInterchangeList(), x => x.ID == id);
 			var i = AlignmentCls.GetInterchange(id);
 			Assert.Equal(new[] { "Align Over", "Align Over", "Align Under", "" }, new[] { i.OverRoadName, i.OverRoadAlignmentName, i.UnderRoadName, i.UnderRoadAlignmentName });
+			Assert.Equal(id, AlignmentCls.SaveInterchange(i));
 			Assert.Equal(id, AlignmentCls.GetInterchangeDetaillist(PublicFunction.DefaultProjectId).Single(x => x.Name == "Align Bridge").ID);
 			AlignmentCls.SaveCriticalPoint(TestSession.Filled(new CriticalPointVM { InterchangeId = id, Name = "B", MeetCriteria = true }));
 			AlignmentCls.SaveCriticalPoint(TestSession.Filled(new CriticalPointVM { InterchangeId = id, Name = "A", MeetCriteria = false }));
@@ -153,6 +158,8 @@ namespace GALBERIX.Tests
 			Assert.Equal(new[] { "Crest", "100.00" }, new[] { export.CurveType, export.KValue });
 			Assert.Equal(-2, AlignmentCls.GetRecordProfile(curve).ExitGrade);
 			Assert.Equal(1400, AlignmentCls.GetRecordProfileByStation(profile, 1300).PVTStation);
+			Assert.Equal(curve, AlignmentCls.SaveRecordProfile(AlignmentCls.GetRecordProfile(curve)));
+			Assert.Equal(curve, AlignmentCls.SaveRecordProfile(AlignmentCls.GetRecordProfileByStation(profile, 1300)));
 			Assert.Equal(110, AlignmentCls.GetElevationOfAStation(500, profile), 6);
 			Assert.Equal(2, AlignmentCls.GetProfileGradeOfAStation(500, profile));
 			AlignmentCls.RemoveRecordProfile(tangent);

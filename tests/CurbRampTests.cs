@@ -98,6 +98,8 @@ namespace GALBERIX.Tests
 			int type = CurbRampCls.SaveIsometricShapeType(new IsometricShapeTypeVM { TypeName = "CRT Pad" });
 			int shape = CurbRampTemplateCls.SaveIsometricShape(new IsometricShapeVM { CurbRampId = t, TypeID = type }, new List<IsometricShapePointVM> { new IsometricShapePointVM { PointId = b } });
 			Assert.Equal("T2", CurbRampTemplateCls.GetPointInIsometricShapeInTemplateList(shape).Single().PointName);
+			Assert.Equal(1, CurbRampTemplateCls.RemovePointInCurbRampTemplate(b));
+			Assert.NotNull(CurbRampTemplateCls.GetCurbRampPoint(b));
 
 			Assert.Equal(0, CurbRampTemplateCls.RemoveCurbRampTemplate(t));
 			Assert.DoesNotContain("CRT-A", CurbRampTemplateCls.GetCurbRampTemplateNameList());
@@ -112,6 +114,7 @@ namespace GALBERIX.Tests
 			var vm = new TemplateComponentVM { CompanyId = PublicFunction.CompanyId, Name = "CR Curb", Agency = "DOT", Category = "Curb", Group = "Edge", Side = "Left", Code = "CC1", Description = "curb" };
 			int c = TemplateComponentCls.SaveTemplateComponent(vm);
 			Assert.Equal("Edge", TemplateComponentCls.GetTemplateComponent(c).Group);
+			Assert.Equal(c, TemplateComponentCls.SaveTemplateComponent(TemplateComponentCls.GetTemplateComponent(c)));
 			Assert.Contains(TemplateComponentCls.GetTemplateComponentList(), x => x.ID == c);
 			Assert.Equal(c, TemplateComponentCls.GetTemplateComponentListBySearch("DOT", "Curb", "Edge", "CC1").Single().ID);
 			Assert.Equal(0, TemplateComponentCls.RemoveTemplateComponent(c));
@@ -145,6 +148,10 @@ namespace GALBERIX.Tests
 			Assert.Equal(0, CurbRampCls.RemoveCurbRampPoint(p3));
 			Assert.Null(CurbRampCls.GetCurbRampPoint(p3));
 			Assert.Empty(CurbRampCls.GetCurbRampStandardsList(ramp));
+			// P2 is no longer a reference point, but an isometric line still ends at it.
+			CurbRampCls.SaveIsometricLine(new IsometricLineVM { CurbRampId = ramp, FirstPointId = p1, SecondPointId = p2 });
+			Assert.Equal(1, CurbRampCls.RemoveCurbRampPoint(p2));
+			Assert.NotNull(CurbRampCls.GetCurbRampPoint(p2));
 		}
 
 		[Fact]

@@ -112,6 +112,8 @@ namespace GALBERIX.Tests
 			GeometryTableSettingCls.SaveSuperelevationData(Curves(), alg);
 			GeometryTableSettingCls.SaveSuperelevationData(new List<SuperelevationCalVM> { Curve("Item", "", ""), Curve("9", "1+00.00", "2+00.00") }, alg);
 			Assert.Equal(new[] { "Item", "9" }, GeometryTableSettingCls.GetSuperelevationCalDetails(alg).Select(x => x.Item));
+			GeometryTableSettingCls.SaveSuperelevationData(new List<SuperelevationCalVM>(), alg);
+			Assert.Empty(GeometryTableSettingCls.GetSuperelevationCalDetails(alg));
 			var r = new SuperelevationRecordVM { AlignmentID = alg, Index = 1, Station = 100 };
 			GeometryTableSettingCls.SaveSuperelevationRecord(new List<SuperelevationRecordVM> { r, r });
 			GeometryTableSettingCls.SaveSuperelevationRecord(new List<SuperelevationRecordVM> { r });

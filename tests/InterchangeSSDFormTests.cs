@@ -89,6 +89,40 @@ namespace GALBERIX.Tests
 		}
 
 		[Fact]
+		public void YieldControlCrossingTimesTheMinorRoadsSpeed()
+		{
+			TestSession.SignIn();
+			Road("ISD Yield Major", "0+00, 0, 0\n20+00, 2000, 0\n", 0, 60);
+			Road("ISD Yield Minor", "0+00, 1000, -1000\n20+00, 1000, 1000\n", 2, 45);
+			AutocadFunction.USTN = new ApplicationClass();
+			foreach (string point in new[] { "997,-6", "900,-60", "997,6", "1150,-100" })
+				AutocadFunction.USTN.SendDataPoint(point);
+			using (var form = new frmNewInterchangeSSD())
+			{
+				form.Show();
+				Find<ComboBox>(form, "cboOverRoadName").SelectedItem = "ISD Yield Major";
+				Find<ComboBox>(form, "cboUnderRoadName").SelectedItem = "ISD Yield Minor";
+				Find<CheckBox>(form, "ckMajor").Checked = Find<CheckBox>(form, "ckMinor").Checked = true;
+				Find<ComboBox>(form, "cboType").SelectedIndex = 2;
+				Find<CheckBox>(form, "ckCase1").Checked = false;
+				Find<CheckBox>(form, "ckCase3").Checked = true;
+				Find<TextBox>(form, "txtLaneLT3").Text = Find<TextBox>(form, "txtLaneRT3").Text = "2";
+				Find<TextBox>(form, "txtName").Text = "ISD Yield";
+				var points = Find<DataGridView>(form, "dgvPoint");
+				foreach (int row in new[] { 0, 2, 3, 4 })
+				{
+					points.CurrentCell = points.Rows[row].Cells[0];
+					Find<Button>(form, "btnPick_Point5").PerformClick();
+				}
+				Assert.Null(Apply(form));
+				// Case C1 at the minor road's 45 mph for a passenger car crossing 2 lanes: 5.5 s + (24 + 19) ft / (0.88 * 45 mph).
+				var cases = Find<DataGridView>(form, "dgvCase");
+				Assert.Equal(5.5 + 43 / 39.6, (double)cases.Rows[0].Cells["C_TimeGap"].Value, 6);
+				Assert.Equal(5.5 + 43 / 39.6, (double)cases.Rows[1].Cells["C_TimeGap"].Value, 6);
+			}
+		}
+
+		[Fact]
 		public void ApplyWithoutAMajorRoadOnlySaysSo()
 		{
 			TestSession.SignIn();

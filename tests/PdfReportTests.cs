@@ -76,6 +76,11 @@ namespace GALBERIX.Tests
 			AlignmentCls.SaveRampPoint(TestSession.Filled(new RampPointVM { RampId = ramp, IsForGradeBreakPoint = true, MainlineStation = "21+00.00", MainlineEle = 101.5, P3RSta = "2+50.00", P3REle = 99.75, P3EleFromMainline = 100.25, P4RSta = "2+60.00", P4REle = 98.5, P4EleFromMainline = 99, ProfileBreak = 6, MeetCriteria = false }));
 			PDFPrinter.PrintSingleRampCalculation(new List<int> { ramp }, "PDF");
 			AssertPrinted(Pdf("PDF Ramp Check Calculation"), "PDF Ramp 1", "Exit", "Coplaner", "8.00 %", "4.50 %", "PDF Ramp Main", "Cross Slope Break Check", "Shoulder", "20+00.00", "-3.25", "5.75", "Profile Grade Break Check", "P3", "P4", "21+00.00", "101.50", "2+60.00", "99.75");
+			// Not coplaner: the P4 row's elevation takes the ramp cross slope shown beside it, 101.50 - 10.00 * 2.00 / 100.
+			int ramp2 = AlignmentCls.SaveRamp(TestSession.Filled(new RampVM { Name = "PDF Ramp 2", RampType = "Entrance", IsCoplaner = false, MainlineId = main, MainlineAlgId = mainAlg, MainlineProfileId = mainProfile, RampId = rampRoad, RampAlgId = rampAlg, RampProfileId = rampProfile }));
+			AlignmentCls.SaveRampPoint(TestSession.Filled(new RampPointVM { RampId = ramp2, IsForGradeBreakPoint = true, MainlineStation = "31+00.00", MainlineEle = 100, MainlineXS = 5, p3MainlineWidth = 12, RampStation = "3+00.00", RampEle = 101.5, RampXS = 2, p4MainlineWidth = 10, P3GoreSlope = 1, P3GoreWidth = 4, p3RampWidth = 6, P4GoreSlope = 1, P4GoreWidth = 4, p4RampWidth = 6, P3REle = 99, P3EleFromMainline = 99, P4REle = 98, P4EleFromMainline = 98, ProfileBreak = 1 }));
+			PDFPrinter.PrintSingleRampCalculation(new List<int> { ramp2 }, "PDF Non-Coplaner");
+			AssertPrinted(Pdf("PDF Non-Coplaner Ramp Check Calculation"), "Non-Coplaner", "101.30");
 		}
 
 		/// <summary>An alignment's superelevation data as the calculation screen saves it, with curves+1 columns (the first holds the labels), and station records every 25 ft from 10+25.00.</summary>

@@ -40,6 +40,7 @@ namespace GALBERIX.Tests
 			int id = KeyPointCls.SaveKeyPoint(KeyPoint("PT-K1"));
 			var kp = KeyPointCls.GetKeyPoint(id);
 			Assert.Equal(new[] { "PT-K1 over", "PT-K1 under", "Vertical Clearance", "Overhead Utility" }, new[] { kp.AboveAlignmentName, kp.BelowAlignmentName, kp.CalculateTypeName, kp.PointTypeName });
+			Assert.Equal(id, KeyPointCls.SaveKeyPoint(kp));
 			Assert.Contains(KeyPointCls.GetKeyPointList(TestSession.Project), x => x.ID == id && x.Name == "PT-K1");
 			KeyPointCls.RemoveKeyPoint(id);
 			Assert.Null(KeyPointCls.GetKeyPoint(id));
@@ -69,8 +70,26 @@ namespace GALBERIX.Tests
 			Assert.Equal(new object[] { a, "PT-C1a alg", "PT-G1", 30.0 }, new object[] { p.ID, p.AlignmentName, p.groupname, p.PZ });
 			Assert.Equal(new[] { a, b }, CogoPointCls.GetCogoPointList(PublicFunction.DefaultProjectId, "PT-G1").Select(x => x.ID));
 			Assert.Equal(new[] { "PT-C1a", "PT-C1b" }, CogoPointCls.GetCogoPointDetailsList(PublicFunction.DefaultProjectId, "PT-G1").Select(x => x.Name));
+			// A point of the group without an alignment is listed too.
+			CogoPointCls.db.TblCogoPoints.First(x => x.Id == b).AlignmentId = null;
+			CogoPointCls.db.SubmitChanges();
+			Assert.Equal(0, CogoPointCls.GetCogoPointDetailsList(PublicFunction.DefaultProjectId, "PT-G1").Single(x => x.ID == b).AlignmentId);
 			CogoPointCls.RemoveCogoPoint(a);
 			Assert.Null(CogoPointCls.GetCogoPoint(a));
+		}
+
+		[Fact]
+		public void AnotherCompanysProjectOfTheSameNameDoesNotClash()
+		{
+			TestSession.SignIn();
+			AdminManagementCls.RegisterCompanyAndAdmin(new CompanyofUserVM { Name = "PT Other Co", MainPhone = "555 0142" }, new UserVM { UserName = "pt-other", Password = "pw", FirstName = "Bo", LastName = "Ng" });
+			var project = new TblProject { CompanyId = AdminManagementCls.GetCompanyidByUserName("pt-other"), ProjectName = TestSession.Project };
+			CogoPointCls.db.TblProjects.InsertOnSubmit(project);
+			CogoPointCls.db.SubmitChanges();
+			var other = Cogo("PT-C5", "PT-G5", "Valve");
+			other.ProjectId = project.ProjectID;
+			CogoPointCls.SaveCogoPoint(other);
+			Assert.False(CogoPointCls.CogoPointNameExist("PT-C5", 0));
 		}
 
 		[Fact]
@@ -139,6 +158,7 @@ namespace GALBERIX.Tests
 			int id = PotholePointCls.SavePotholePoint(Pothole("PT-P1", 5000, 6000));
 			var p = PotholePointCls.GetPotholePoint(id);
 			Assert.Equal(new object[] { "PT-P1", 98.5, 0.0, 2, true }, new object[] { p.Name, p.TopEle, p.InvertEle, p.PotentialConflictUtilityType, p.ConflictYes });
+			Assert.Equal(id, PotholePointCls.SavePotholePoint(p));
 			Assert.Contains(PotholePointCls.GetPotholePointList(TestSession.Project), x => x.ID == id && x.Northing == 5000);
 			PotholePointCls.RemovePotholePoint(id);
 			Assert.Null(PotholePointCls.GetPotholePoint(id));

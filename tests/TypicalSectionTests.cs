@@ -173,6 +173,8 @@ namespace GALBERIX.Tests
 			TypicalSectionCls.SaveParameterItem(new ParameterItemVM { ParameterID = parameter, Item = "Rolling", UnitType = 2 });
 			Assert.Equal(item, TypicalSectionCls.GetParameterItemId(parameter, " Level "));
 			Assert.Equal(8, TypicalSectionCls.GetParameterItem(item).MaxValue);
+			Assert.Equal(item, TypicalSectionCls.SaveParameterItem(TypicalSectionCls.GetParameterItem(item)));
+			Assert.Equal(parameter, TypicalSectionCls.SaveParameter(TypicalSectionCls.GetParameter(parameter)));
 			Assert.Equal("Level", TypicalSectionCls.GetParameterItemName(item));
 			Assert.Equal(2, TypicalSectionCls.GetParameterItemList(parameter).Count);
 			Assert.Equal("Rolling", TypicalSectionCls.GetParameterItemListbyUnitType(parameter, 0).Single().Item);
@@ -196,6 +198,7 @@ namespace GALBERIX.Tests
 			Assert.Contains("TS DOT", TypicalSectionCls.GetAgencyList());
 			Assert.Equal(section, TypicalSectionCls.GetTypicalSectionsListBySearch("TS DOT", "Rural", "Undiv", "Two").Single().ID);
 			Assert.Equal("Rural", TypicalSectionCls.GetTypicalSection(section).Category);
+			Assert.Equal(section, TypicalSectionCls.SaveTypicalSection(TypicalSectionCls.GetTypicalSection(section)));
 			int inProject = TypicalSectionCls.SaveTypicalSectionInProject(new TypicalSectionInProjectVM { ProjectID = PublicFunction.DefaultProjectId, TypicalSectionID = section, Note = "main line" });
 			Assert.Equal(inProject, TypicalSectionCls.GetTypicalSetionInProjectIdByName("TS Two-Lane Rural"));
 			Assert.Equal(section, TypicalSectionCls.GetTypicalSectionsListInProject(PublicFunction.DefaultProjectId).Single(t => t.ID == inProject).TypicalSectionID);
