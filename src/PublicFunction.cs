@@ -288,8 +288,7 @@ namespace GALBERIX
         #region drawing
         public static void CreateShape(Point3d[] points, string groupName, double transparency)
         {
-            ApplicationClass app = AutocadFunction.USTN;
-            ShapeElement shape = app.CreateShapeElement1(null, ref points);
+            ShapeElement shape = AutocadFunction.USTN.CreateShapeElement1(null, ref points);
             shape.Transparency = transparency;
             AddToGroup(shape, groupName);
         }

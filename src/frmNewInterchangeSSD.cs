@@ -37,9 +37,9 @@ namespace GALBERIX
         /// </summary>
         private void frmInterchangeSSD_Load(object sender, EventArgs e)
         {
-            object[] roads = TypicalSectionCls.GetRoadwayList().Select(x => (object)x.RoadwayName).ToArray();
-            object[] alignments = AlignmentCls.GetAlignmentsNameByProjectName_ALL(PublicFunction.DefaultProject).Select(x => (object)x.AlignmentName).ToArray();
-            object[] speeds = Enumerable.Range(3, 14).Select(x => (object)(x * 5).ToString()).ToArray();
+            string[] roads = TypicalSectionCls.GetRoadwayList().Select(x => x.RoadwayName).ToArray();
+            string[] alignments = AlignmentCls.GetAlignmentsNameByProjectName_ALL(PublicFunction.DefaultProject).Select(x => x.AlignmentName).ToArray();
+            string[] speeds = Enumerable.Range(3, 14).Select(x => (x * 5).ToString()).ToArray();
             cboOverRoadName.Items.AddRange(roads);
             cboUnderRoadName.Items.AddRange(roads);
             cboOverAlignment.Items.AddRange(alignments);
