@@ -49,10 +49,10 @@ namespace GALBERIX.Tests
 
 			Assert.Equal(0, AdminManagementCls.GetPremission("adm-clerk", PublicFunction.SOFTWAREID));
 			Assert.DoesNotContain("adm-clerk", AdminManagementCls.GetUserofSoftware(PublicFunction.CompanyId, PublicFunction.SOFTWAREID));
-			AdminManagementCls.AddUserRole(new UserRoleVM { UserId = id, RoleId = 3, SoftwareId = PublicFunction.SOFTWAREID });
-			Assert.Equal(3, AdminManagementCls.GetPremission("adm-clerk", PublicFunction.SOFTWAREID));
-			AdminManagementCls.UpdatePremission("adm-clerk", 2);
-			Assert.Equal(2, AdminManagementCls.GetUserRole(id, PublicFunction.SOFTWAREID));
+			AdminManagementCls.AddUserRole(new UserRoleVM { UserId = id, RoleId = (int)UserRoleEnum.Review, SoftwareId = PublicFunction.SOFTWAREID });
+			Assert.Equal((int)UserRoleEnum.Review, AdminManagementCls.GetPremission("adm-clerk", PublicFunction.SOFTWAREID));
+			AdminManagementCls.UpdatePremission("adm-clerk", (int)UserRoleEnum.FullControl);
+			Assert.Equal((int)UserRoleEnum.FullControl, AdminManagementCls.GetUserRole(id, PublicFunction.SOFTWAREID));
 			Assert.Contains("adm-clerk", AdminManagementCls.GetUserofSoftware(PublicFunction.CompanyId, PublicFunction.SOFTWAREID));
 			Assert.False(AdminManagementCls.UserIsAdmin("adm-clerk"));
 		}
