@@ -35,7 +35,7 @@ namespace GALBERIX.Tests
 		}
 
 		[Fact]
-		public void GeometryTableSettingJob()
+		public void GeometryTableSettingIsSavedAndFoundByIdAndName()
 		{
 			TestSession.SignIn();
 			int id = GeometryTableSettingCls.SaveGeometryTableSetting(new GeometryTableSettingVM { Name = "GEO-Curve Table", CompanyId = PublicFunction.CompanyId, RowHeight = 0.4, RadiusCK = true, Radius_Custom = "R", Radius_Order = 9 });
@@ -61,7 +61,7 @@ namespace GALBERIX.Tests
 		}
 
 		[Fact]
-		public void SuperelevationTableSettingJob()
+		public void SuperelevationTableSettingIsSavedFoundAndRemoved()
 		{
 			TestSession.SignIn();
 			int id = GeometryTableSettingCls.SaveSuperelevationTableSetting(Diagram("GEO-Diagram"));
@@ -76,7 +76,7 @@ namespace GALBERIX.Tests
 		}
 
 		[Fact]
-		public void SuperelevationDataJob()
+		public void SuperelevationDataParametersAndRecordsAreSavedAndRead()
 		{
 			TestSession.SignIn();
 			int alg = Alignment("GEO-SE Line");

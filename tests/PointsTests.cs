@@ -34,7 +34,7 @@ namespace GALBERIX.Tests
 		}
 
 		[Fact]
-		public void KeyPointJob()
+		public void KeyPointIsSavedReadListedAndRemoved()
 		{
 			TestSession.SignIn();
 			int id = KeyPointCls.SaveKeyPoint(KeyPoint("PT-K1"));
@@ -61,7 +61,7 @@ namespace GALBERIX.Tests
 		}
 
 		[Fact]
-		public void CogoPointJob()
+		public void CogoPointIsSavedReadListedAndRemoved()
 		{
 			TestSession.SignIn();
 			int b = CogoPointCls.SaveCogoPoint(Cogo("PT-C1b", "PT-G1", "Manhole"));
@@ -118,7 +118,7 @@ namespace GALBERIX.Tests
 		}
 
 		[Fact]
-		public void TableSettingJob()
+		public void TableSettingIsSavedFoundListedAndRemoved()
 		{
 			TestSession.SignIn();
 			var vm = Style("PT-Style");
@@ -152,7 +152,7 @@ namespace GALBERIX.Tests
 		}
 
 		[Fact]
-		public void PotholePointJob()
+		public void PotholePointIsSavedReadListedAndRemoved()
 		{
 			TestSession.SignIn();
 			int id = PotholePointCls.SavePotholePoint(Pothole("PT-P1", 5000, 6000));
@@ -180,7 +180,7 @@ namespace GALBERIX.Tests
 		}
 
 		[Fact]
-		public void DrainageLabelItemJob()
+		public void DrainageLabelItemIsSavedUpdatedAndRemoved()
 		{
 			TestSession.SignIn();
 			var vm = new DrainageLabelingVM { Item = "PT-Inlet", Level = "DRAIN", GroupName = "Inlets", CellLibrary = "drain.cel", CellName = "INL" };
