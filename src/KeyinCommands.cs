@@ -4,7 +4,7 @@ using System.Linq;
 namespace GALBERIX
 {
 	/// <summary>
-	/// The start: the CAD program calls these key-in handlers with the text typed after the key-in.
+	/// The key-in handlers: the CAD program calls them with the text typed after the key-in.
 	/// </summary>
 	public class KeyinCommands
 	{

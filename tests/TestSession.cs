@@ -7,7 +7,7 @@ namespace GALBERIX.Tests
 {
 	/// <summary>
 	/// A fresh database for the test run, a company registered as a new user registers it, one project,
-	/// and the session signed in through the start's key-in.
+	/// and the session signed in through the SIGNIN key-in.
 	/// </summary>
 	public static class TestSession
 	{

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace GALBERIX.Tests
 {
-	public class StartTests
+	public class KeyinCommandsTests
 	{
 		[Fact]
 		public void SignInSetsTheSessionForAGoodUserOnly()
