@@ -14,11 +14,11 @@ namespace iTextSharp.text
 
     public class Rectangle : Element
     {
-        internal readonly L.Rectangle R;
-        internal Rectangle(L.Rectangle r) { R = r; }
-        public float Width { get { return R.Width; } }
-        public float Height { get { return R.Height; } }
-        public Rectangle Rotate() { return new Rectangle(R.Rotate()); }
+        internal readonly L.Rectangle Inner;
+        internal Rectangle(L.Rectangle r) { Inner = r; }
+        public float Width { get { return Inner.Width; } }
+        public float Height { get { return Inner.Height; } }
+        public Rectangle Rotate() { return new Rectangle(Inner.Rotate()); }
     }
 
     public class PageSize
@@ -28,8 +28,8 @@ namespace iTextSharp.text
 
     public class BaseColor
     {
-        internal readonly L.BaseColor C;
-        BaseColor(L.BaseColor c) { C = c; }
+        internal readonly L.BaseColor Inner;
+        BaseColor(L.BaseColor c) { Inner = c; }
         public BaseColor(int red, int green, int blue) : this(new L.BaseColor(red, green, blue)) { }
         public static readonly BaseColor BLACK = new BaseColor(L.BaseColor.Black);
         public static readonly BaseColor BLUE = new BaseColor(L.BaseColor.Blue);
@@ -46,53 +46,53 @@ namespace iTextSharp.text
         public const int ITALIC = 2;
         public const int BOLDITALIC = 3;
         public const int UNDERLINE = 4;
-        internal readonly L.Font F;
-        public Font(FontFamily family, float size, int style) { F = new L.Font((int)family, size, style); }
-        public Font(FontFamily family, float size, int style, BaseColor color) { F = new L.Font((int)family, size, style, color.C); }
-        public void SetStyle(int style) { F.SetStyle(style); }
+        internal readonly L.Font Inner;
+        public Font(FontFamily family, float size, int style) { Inner = new L.Font((int)family, size, style); }
+        public Font(FontFamily family, float size, int style, BaseColor color) { Inner = new L.Font((int)family, size, style, color.Inner); }
+        public void SetStyle(int style) { Inner.SetStyle(style); }
     }
 
     public class Chunk
     {
-        internal readonly L.Chunk C;
-        public Chunk(string content, Font font) { C = new L.Chunk(content, font.F); }
-        public Chunk SetBackground(BaseColor color) { C.SetBackground(color.C); return this; }
+        internal readonly L.Chunk Inner;
+        public Chunk(string content, Font font) { Inner = new L.Chunk(content, font.Inner); }
+        public Chunk SetBackground(BaseColor color) { Inner.SetBackground(color.Inner); return this; }
         public Chunk SetBackground(BaseColor color, float extraLeft, float extraBottom, float extraRight, float extraTop)
         {
-            C.SetBackground(color.C, extraLeft, extraBottom, extraRight, extraTop);
+            Inner.SetBackground(color.Inner, extraLeft, extraBottom, extraRight, extraTop);
             return this;
         }
     }
 
     public class Phrase
     {
-        internal readonly L.Phrase P;
-        public Phrase(string str, Font font) { P = new L.Phrase(str, font.F); }
+        internal readonly L.Phrase Inner;
+        public Phrase(string str, Font font) { Inner = new L.Phrase(str, font.Inner); }
     }
 
     public class Paragraph
     {
-        internal readonly L.Paragraph P;
-        public Paragraph() { P = new L.Paragraph(); }
-        public Paragraph(Chunk chunk) { P = new L.Paragraph(chunk.C); }
-        public float IndentationLeft { set { P.IndentationLeft = value; } }
-        public float IndentationRight { set { P.IndentationRight = value; } }
-        public float SpacingBefore { set { P.SpacingBefore = value; } }
-        public float SpacingAfter { set { P.SpacingAfter = value; } }
-        public bool Add(pdf.PdfPTable table) { return P.Add(table.T); }
+        internal readonly L.Paragraph Inner;
+        public Paragraph() { Inner = new L.Paragraph(); }
+        public Paragraph(Chunk chunk) { Inner = new L.Paragraph(chunk.Inner); }
+        public float IndentationLeft { set { Inner.IndentationLeft = value; } }
+        public float IndentationRight { set { Inner.IndentationRight = value; } }
+        public float SpacingBefore { set { Inner.SpacingBefore = value; } }
+        public float SpacingAfter { set { Inner.SpacingAfter = value; } }
+        public bool Add(pdf.PdfPTable table) { return Inner.Add(table.Inner); }
     }
 
     public class Document
     {
-        internal readonly L.Document D;
+        internal readonly L.Document Inner;
         public Document(Rectangle pageSize, float marginLeft, float marginRight, float marginTop, float marginBottom)
         {
-            D = new L.Document(pageSize.R, marginLeft, marginRight, marginTop, marginBottom);
+            Inner = new L.Document(pageSize.Inner, marginLeft, marginRight, marginTop, marginBottom);
         }
-        public void Open() { D.Open(); }
-        public void Close() { D.Close(); }
-        public bool NewPage() { return D.NewPage(); }
-        public bool Add(Paragraph element) { return D.Add(element.P); }
+        public void Open() { Inner.Open(); }
+        public void Close() { Inner.Close(); }
+        public bool NewPage() { return Inner.NewPage(); }
+        public bool Add(Paragraph element) { return Inner.Add(element.Inner); }
     }
 
     public class Image : Rectangle
@@ -106,7 +106,7 @@ namespace iTextSharp.text
             {
                 using (var g = System.Drawing.Graphics.FromImage(bitmap))
                 {
-                    g.Clear(System.Drawing.Color.FromArgb(color.C.R, color.C.G, color.C.B));
+                    g.Clear(System.Drawing.Color.FromArgb(color.Inner.R, color.Inner.G, color.Inner.B));
                     g.DrawImage(image, 0, 0, image.Width, image.Height);
                 }
                 bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
