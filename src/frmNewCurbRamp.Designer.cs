@@ -17,23 +17,23 @@ namespace GALBERIX
 
         private void InitializeComponent()
         {
-            this.label1 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
+            this.lblName = new System.Windows.Forms.Label();
+            this.lblDescription = new System.Windows.Forms.Label();
+            this.lblTemplate = new System.Windows.Forms.Label();
             this.txtName = new System.Windows.Forms.TextBox();
             this.txtDescription = new System.Windows.Forms.TextBox();
             this.cboTemplate = new System.Windows.Forms.ComboBox();
             this.btnOK = new System.Windows.Forms.Button();
             this.SuspendLayout();
-            this.label1.Location = new System.Drawing.Point(10, 13);
-            this.label1.Size = new System.Drawing.Size(75, 20);
-            this.label1.Text = "Name";
-            this.label2.Location = new System.Drawing.Point(10, 40);
-            this.label2.Size = new System.Drawing.Size(75, 20);
-            this.label2.Text = "Description";
-            this.label3.Location = new System.Drawing.Point(10, 67);
-            this.label3.Size = new System.Drawing.Size(75, 20);
-            this.label3.Text = "Template";
+            this.lblName.Location = new System.Drawing.Point(10, 13);
+            this.lblName.Size = new System.Drawing.Size(75, 20);
+            this.lblName.Text = "Name";
+            this.lblDescription.Location = new System.Drawing.Point(10, 40);
+            this.lblDescription.Size = new System.Drawing.Size(75, 20);
+            this.lblDescription.Text = "Description";
+            this.lblTemplate.Location = new System.Drawing.Point(10, 67);
+            this.lblTemplate.Size = new System.Drawing.Size(75, 20);
+            this.lblTemplate.Text = "Template";
             this.txtName.Location = new System.Drawing.Point(90, 10);
             this.txtName.Name = "txtName";
             this.txtName.Size = new System.Drawing.Size(220, 20);
@@ -50,9 +50,9 @@ namespace GALBERIX
             this.btnOK.Text = "OK";
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             this.ClientSize = new System.Drawing.Size(320, 128);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.label3);
+            this.Controls.Add(this.lblName);
+            this.Controls.Add(this.lblDescription);
+            this.Controls.Add(this.lblTemplate);
             this.Controls.Add(this.txtName);
             this.Controls.Add(this.txtDescription);
             this.Controls.Add(this.cboTemplate);
@@ -65,9 +65,9 @@ namespace GALBERIX
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label lblName;
+        private System.Windows.Forms.Label lblDescription;
+        private System.Windows.Forms.Label lblTemplate;
         private System.Windows.Forms.TextBox txtName;
         private System.Windows.Forms.TextBox txtDescription;
         private System.Windows.Forms.ComboBox cboTemplate;
