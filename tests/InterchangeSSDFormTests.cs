@@ -48,29 +48,37 @@ namespace GALBERIX.Tests
 			return message;
 		}
 
+		/// <summary>The screen on the major and minor road, both approaches checked, with points A, C, D and E picked in the drawing.</summary>
+		static frmNewInterchangeSSD OpenWithPickedPoints(string major, string minor, string name)
+		{
+			AutocadFunction.USTN = new ApplicationClass();
+			foreach (string point in new[] { "997,-6", "900,-60", "997,6", "1150,-100" })
+				AutocadFunction.USTN.SendDataPoint(point);
+			var form = new frmNewInterchangeSSD();
+			form.Show();
+			Find<ComboBox>(form, "cboOverRoadName").SelectedItem = major;
+			Find<ComboBox>(form, "cboUnderRoadName").SelectedItem = minor;
+			Find<CheckBox>(form, "ckMajor").Checked = Find<CheckBox>(form, "ckMinor").Checked = true;
+			Find<TextBox>(form, "txtName").Text = name;
+			var points = Find<DataGridView>(form, "dgvPoint");
+			foreach (int row in new[] { 0, 2, 3, 4 })
+			{
+				points.CurrentCell = points.Rows[row].Cells[0];
+				Find<Button>(form, "btnPick_Point5").PerformClick();
+			}
+			return form;
+		}
+
 		[Fact]
 		public void NoControlCheckFillsBothSidesAndDrawsTheTriangles()
 		{
 			TestSession.SignIn();
 			Road("ISD Form Major", "0+00, 0, 0\n20+00, 2000, 0\n", -5, 45);
 			Road("ISD Form Minor", "0+00, 1000, -1000\n20+00, 1000, 1000\n", 2, 30);
-			AutocadFunction.USTN = new ApplicationClass();
-			foreach (string point in new[] { "997,-6", "900,-60", "997,6", "1150,-100" })
-				AutocadFunction.USTN.SendDataPoint(point);
-			using (var form = new frmNewInterchangeSSD())
+			using (var form = OpenWithPickedPoints("ISD Form Major", "ISD Form Minor", "ISD Form"))
 			{
-				form.Show();
-				Find<ComboBox>(form, "cboOverRoadName").SelectedItem = "ISD Form Major";
-				Find<ComboBox>(form, "cboUnderRoadName").SelectedItem = "ISD Form Minor";
-				Find<CheckBox>(form, "ckMajor").Checked = Find<CheckBox>(form, "ckMinor").Checked = true;
-				Find<TextBox>(form, "txtName").Text = "ISD Form";
-				var points = Find<DataGridView>(form, "dgvPoint");
-				foreach (int row in new[] { 0, 2, 3, 4 })
-				{
-					points.CurrentCell = points.Rows[row].Cells[0];
-					Find<Button>(form, "btnPick_Point5").PerformClick();
-				}
 				Assert.Null(Apply(form));
+				var points = Find<DataGridView>(form, "dgvPoint");
 				var cases = Find<DataGridView>(form, "dgvCase");
 				// The whole result grid shows, and the point grid leaves the major alignment combo uncovered.
 				Assert.True(cases.RowHeadersWidth + cases.Columns.GetColumnsWidth(DataGridViewElementStates.Visible) <= cases.ClientSize.Width);
@@ -94,26 +102,12 @@ namespace GALBERIX.Tests
 			TestSession.SignIn();
 			Road("ISD Yield Major", "0+00, 0, 0\n20+00, 2000, 0\n", 0, 60);
 			Road("ISD Yield Minor", "0+00, 1000, -1000\n20+00, 1000, 1000\n", 2, 45);
-			AutocadFunction.USTN = new ApplicationClass();
-			foreach (string point in new[] { "997,-6", "900,-60", "997,6", "1150,-100" })
-				AutocadFunction.USTN.SendDataPoint(point);
-			using (var form = new frmNewInterchangeSSD())
+			using (var form = OpenWithPickedPoints("ISD Yield Major", "ISD Yield Minor", "ISD Yield"))
 			{
-				form.Show();
-				Find<ComboBox>(form, "cboOverRoadName").SelectedItem = "ISD Yield Major";
-				Find<ComboBox>(form, "cboUnderRoadName").SelectedItem = "ISD Yield Minor";
-				Find<CheckBox>(form, "ckMajor").Checked = Find<CheckBox>(form, "ckMinor").Checked = true;
 				Find<ComboBox>(form, "cboType").SelectedIndex = 2;
 				Find<CheckBox>(form, "ckCase1").Checked = false;
 				Find<CheckBox>(form, "ckCase3").Checked = true;
 				Find<TextBox>(form, "txtLaneLT3").Text = Find<TextBox>(form, "txtLaneRT3").Text = "2";
-				Find<TextBox>(form, "txtName").Text = "ISD Yield";
-				var points = Find<DataGridView>(form, "dgvPoint");
-				foreach (int row in new[] { 0, 2, 3, 4 })
-				{
-					points.CurrentCell = points.Rows[row].Cells[0];
-					Find<Button>(form, "btnPick_Point5").PerformClick();
-				}
 				Assert.Null(Apply(form));
 				// Case C1 at the minor road's 45 mph for a passenger car crossing 2 lanes: 5.5 s + (24 + 19) ft / (0.88 * 45 mph).
 				var cases = Find<DataGridView>(form, "dgvCase");
