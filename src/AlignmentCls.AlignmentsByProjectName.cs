@@ -51,9 +51,8 @@ namespace GALBERIX
                         Id = cc.Id
 
                     }).FirstOrDefault();
-          // With no matching row FirstOrDefault yields null, so reading Id throws a
-          // NullReferenceException; call this only when the alignment is known to exist.
-          return itemvm.Id;
+          // A result of 0 means no alignment with that name exists in the project.
+          return itemvm == null ? 0 : itemvm.Id;
 
       }
         

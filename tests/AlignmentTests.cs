@@ -186,6 +186,7 @@ namespace GALBERIX.Tests
 			Assert.Equal(-1, AlignmentCls.RemoveAlignment(vm.Id));
 			Assert.Equal("", AlignmentCls.GetAlignmentNameById(vm.Id));
 			Assert.Equal(0, AlignmentCls.GetAlignmentIdByName("Align Register", PublicFunction.DefaultProjectId));
+			Assert.Equal(0, AlignmentCls.GetAlignmentIdByProjectName(TestSession.Project, "Align Register"));
 		}
 
 		[Fact]
