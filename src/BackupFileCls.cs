@@ -368,9 +368,10 @@ namespace GALBERIX
                 // by that suffix.
                 filename = filenameWithoutextention + "_" + datetimestr + extentionname;
                 path = Path.Combine(backupFolder, filename);
-                // File.Copy is called without overwrite, so an existing target throws IOException.
-                // This happens when two runs share a stamp, or when two listed files have the same
-                // name. The exception ends the loop, and files already copied stay in the folder.
+                // Two listed files of the same name, or two runs in the same second, would meet at
+                // one target; a count after the stamp keeps each copy.
+                for (int n = 1; File.Exists(path); n++)
+                    path = Path.Combine(backupFolder, filenameWithoutextention + "_" + datetimestr + "_" + n + extentionname);
                 File.Copy(oldFilename, path);
             }
             return 0;

@@ -160,22 +160,26 @@ namespace GALBERIX.Tests
 		public void TheProjectsFlaggedFilesAreCopiedToItsBackupFolder()
 		{
 			TestSession.SignIn();
-			string source = NewFolder(), backup = NewFolder();
+			string source = NewFolder(), backup = NewFolder(), other = NewFolder();
 			File.WriteAllText(Path.Combine(source, "adm-plan.dgn"), "plan");
+			File.WriteAllText(Path.Combine(other, "adm-plan.dgn"), "other plan");
 			File.WriteAllText(Path.Combine(source, "adm-notes.txt"), "notes");
 			int plan = BackupFileCls.SaveFile(new FileManagerVM { projectId = PublicFunction.DefaultProjectId, FileName = "adm-plan.dgn", FilePath = Path.Combine(source, "adm-plan.dgn"), Keyword = "adm design", Description = "plan", IsBackup = true });
+			int otherPlan = BackupFileCls.SaveFile(new FileManagerVM { projectId = PublicFunction.DefaultProjectId, FileName = "adm-plan.dgn", FilePath = Path.Combine(other, "adm-plan.dgn"), Keyword = "adm other", IsBackup = true });
 			int notes = BackupFileCls.SaveFile(new FileManagerVM { projectId = PublicFunction.DefaultProjectId, FileName = "adm-notes.txt", FilePath = Path.Combine(source, "adm-notes.txt"), Keyword = "adm loose", Description = "notes" });
 			Assert.Equal(new[] { plan }, BackupFileCls.GetFiles(PublicFunction.DefaultProjectId, "adm design").Select(x => x.Id));
 			Assert.True(BackupFileCls.GetFile(plan).IsBackup);
 
 			BackupFileCls.SaveBackupPath(new BackupPathVM { projectId = PublicFunction.DefaultProjectId, BackupPath = backup });
 			Assert.Equal(1, BackupFileCls.BackupFileForProject());
-			Assert.Equal("plan", File.ReadAllText(Directory.GetFiles(backup).Single(x => Path.GetFileName(x).StartsWith("adm-plan_"))));
+			Assert.Equal(new[] { "other plan", "plan" }, Directory.GetFiles(backup).Where(x => Path.GetFileName(x).StartsWith("adm-plan_")).Select(File.ReadAllText).OrderBy(x => x));
 			BackupFileCls.RemoveFile(plan);
+			BackupFileCls.RemoveFile(otherPlan);
 			BackupFileCls.RemoveFile(notes);
 			Assert.Empty(BackupFileCls.GetFiles(PublicFunction.DefaultProjectId, "adm "));
 			Directory.Delete(source, true);
 			Directory.Delete(backup, true);
+			Directory.Delete(other, true);
 		}
 
 		[Fact]
