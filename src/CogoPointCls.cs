@@ -8,9 +8,26 @@ namespace GALBERIX
     {
         /// <summary>
         /// Every method shares this one context, so rows loaded or changed by one call stay tracked
-        /// for later calls.
+        /// for later calls. A save that fails gets a new one (Submit).
         /// </summary>
         public static RALNEZOProjectDataContext db = new RALNEZOProjectDataContext();
+
+        /// <summary>
+        /// Submits the pending changes. When that fails the context is replaced, so the failed
+        /// change is not sent again by every later submit; the exception goes on to the caller.
+        /// </summary>
+        private static void Submit()
+        {
+            try
+            {
+                db.SubmitChanges();
+            }
+            catch
+            {
+                db = new RALNEZOProjectDataContext();
+                throw;
+            }
+        }
         //***
         //*** Cogo Point
         //***
@@ -57,7 +74,7 @@ namespace GALBERIX
                 tkp.Selected = KP.Selected;
                 tkp.Note = KP.Note;
                 tkp.GroupName = KP.groupname;
-                db.SubmitChanges();
+                Submit();
                 return KP.ID;
             }
             else
@@ -76,12 +93,12 @@ namespace GALBERIX
                 tkp.PZ = KP.PZ;
                 tkp.Note = KP.Note;
                 tkp.GroupName = KP.groupname;
-                db.SubmitChanges();
+                Submit();
 
 
 
                 db.TblCogoPoints.InsertOnSubmit(tkp);
-                db.SubmitChanges();
+                Submit();
                 // Returns the Id the new row holds after the second submit.
                 return tkp.Id;
             }
@@ -162,7 +179,7 @@ namespace GALBERIX
             // First throws if no row has this ID.
             TblCogoPoint tkp = db.TblCogoPoints.First(x => x.Id == KPId);
             db.TblCogoPoints.DeleteOnSubmit(tkp);
-            db.SubmitChanges();
+            Submit();
 
             // Always 0, whatever was deleted.
             return 0;

@@ -64,6 +64,8 @@ namespace GALBERIX.Tests
 		public void CogoPointIsSavedReadListedAndRemoved()
 		{
 			TestSession.SignIn();
+			// A point needs a name; the refused save is not sent again with the next one.
+			Assert.ThrowsAny<System.Exception>(() => CogoPointCls.SaveCogoPoint(Cogo(null, "PT-G1", "Manhole")));
 			int b = CogoPointCls.SaveCogoPoint(Cogo("PT-C1b", "PT-G1", "Manhole"));
 			int a = CogoPointCls.SaveCogoPoint(Cogo("PT-C1a", "PT-G1", "Manhole"));
 			var p = CogoPointCls.GetCogoPoint(a);
