@@ -302,9 +302,11 @@ namespace GALBERIX
         }
         private void btnContinue_Click(object sender, EventArgs e)
         {
-            // Pin each point's minimum to the value last found, then step the first point that
-            // still has room by one interval. The search range then begins just past the solution
-            // last shown.
+            // Start each point at the value last found, then step the first point that still has
+            // room by one interval; the points before it start again from their lowest value, as
+            // a counter carries. The search then begins just past the solution last shown, and
+            // CheckStandardList gives the points their whole range back once it gets there.
+            FullMin = CRPList.Select(x => x.Min_AR).ToList();
             for (int Ri = 0; Ri < CRPList.Count; Ri++)
             {
                 CRPList[Ri].Min_AR = CRPList[Ri].CurrentValue_AR;
@@ -318,6 +320,7 @@ namespace GALBERIX
                     bnochagn = true;
                     break;
                 }
+                CRPList[Ri].Min_AR = FullMin[Ri];
             }
             // Every point is already at its maximum, so the grid has no values left to try.
             if (!bnochagn)

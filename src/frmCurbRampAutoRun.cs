@@ -11,6 +11,8 @@ namespace GALBERIX
         private bool _Save = true;
         private List<CRPointSummaryVM> CRPList, U_CRPList, AllPointList;
         private List<CRSCheckForSlopeVM> U_CRSList, CRSL;
+        // Each searched point's lowest value while Continue starts the search past the last solution.
+        private List<double?> FullMin;
 
         public frmCurbRampAutoRun(int curbRampId)
         {
@@ -45,6 +47,14 @@ namespace GALBERIX
         /// </summary>
         private bool CheckStandardList()
         {
+            // Every level has taken its start value by the first check, so from here on each one
+            // runs its whole range again.
+            if (FullMin != null)
+            {
+                for (int i = 0; i < CRPList.Count; i++)
+                    CRPList[i].Min_AR = FullMin[i];
+                FullMin = null;
+            }
             foreach (CRSCheckForSlopeVM cs in CRSL)
             {
                 // Rounded, so a value on a range edge built from the same slope is not lost to

@@ -64,12 +64,13 @@ namespace GALBERIX.Tests
 			Assert.Equal(new[] { 99.6, 99.2 }, Shown(form));
 			Assert.Equal(new[] { 99.6, 99.2 }, stored());
 
+			// The next solution in search order has P2 back at its lowest value.
 			Click(form, "btnContinue", DialogResult.No);
-			Assert.Equal(new[] { 99.7, 99.3 }, Shown(form));
+			Assert.Equal(new[] { 99.6, 99.3 }, Shown(form));
 			Assert.Equal(new[] { 99.6, 99.2 }, stored());
 
 			Assert.Equal(new[] { "Do you want to save before close?" }, Click(form, "btnClose", DialogResult.Yes));
-			Assert.Equal(new[] { 99.7, 99.3 }, stored());
+			Assert.Equal(new[] { 99.6, 99.3 }, stored());
 			Assert.True(form.IsDisposed);
 		}
 
